@@ -6,4 +6,4 @@ export MONO_IOMAP=all
 bash "$root/scripts/services.sh"
 exe="$root/src/bin/Debug/net48/GatePass.exe"
 [ -f "$exe" ] || dotnet build -v q "$root/src/GatePass.csproj"
-exec mono "$exe" "$@"
+LANG=en_GB.UTF-8 exec mono "$exe" "$@"
