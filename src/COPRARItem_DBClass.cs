@@ -134,10 +134,11 @@ namespace SolvoRio.SyriTia.GatePass
             record.hs_code = "";
           
            
-            // Only new records are inserted; edits rely on the tracked entity being saved
-            // elsewhere, since nothing here submits them.
+            // Only new records are inserted; edits to the tracked entity are submitted by Update.
             if (val == "NEW")
                 Export_ApplClass.Insert<CoprarItem>(record);          
+            else
+                Export_ApplClass.Update<CoprarItem>(record);
 
             // Always returns true; failures surface as exceptions, not as false.
             result = true;

@@ -204,6 +204,8 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 Export_BaseClass.Export_ApplClass.Insert(MyFields);
             }
+            else
+                Export_BaseClass.Export_ApplClass.Update(MyFields);
 
             // Always returns true; the result does not reflect whether the insert succeeded.
             return RetrunValue = true;
