@@ -14,7 +14,7 @@ namespace SolvoRio.SyriTia.GatePass
     public partial class ContainerInfoPopup_Form : DevExpress.XtraEditors.XtraForm
     {
         GatePass_Fields.GatePassTable Fields_GatePassTable;
-        ContainerInListing_Form parent;
+        GateInListing_Form parent;
 
         DBMethods TableDBAccess = new DBMethods();
         public DataSet TableDBDataset = new DataSet();
@@ -55,7 +55,7 @@ namespace SolvoRio.SyriTia.GatePass
             DBMethods TableConnect,
             GatePass_Fields.GatePassTable GatePass_Fields,
             ref DataSet TableDataset,
-            ContainerInListing_Form fEntry)
+            GateInListing_Form fEntry)
         {
             parent = fEntry;
             TableDBAccess = TableConnect;

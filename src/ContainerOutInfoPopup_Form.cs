@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SolvoRio.Library.DBLayer;
-using GatePass_Fields;
+using static SolvoRio.SyriTia.GatePass.GatePass_Fields;
 
 namespace SolvoRio.SyriTia.GatePass
 {
@@ -22,7 +22,7 @@ namespace SolvoRio.SyriTia.GatePass
         public DataSet DBDataset = new DataSet();
         private GatePassTable Fields_GatePassTable;
         private string EntryMode = "NEW";
-        private ContainerOutListing_Form parent;
+        private GateOutListing_Form parent;
         private System.ComponentModel.IContainer components = null;
 
         public ContainerOutInfoPopup_Form()
@@ -55,7 +55,7 @@ namespace SolvoRio.SyriTia.GatePass
         /// caller's DataSet reference, so any change to DBDataset is seen by the caller.
         /// </summary>
         public ContainerOutInfoPopup_Form(string FormEntryMode, DBMethods TableConnect,
-                    GatePassTable GatePass_Fields, ref DataSet TableDataset, ContainerOutListing_Form fEntry)
+                    GatePassTable GatePass_Fields, ref DataSet TableDataset, GateOutListing_Form fEntry)
         {
             parent = fEntry;
             TableDBAccess = TableConnect;

@@ -270,22 +270,22 @@ namespace SolvoRio.SyriTia.GatePass
             Maintenance_Lookup.SCNList(txtInScn);
 
             RefTable_SetLookup.ContSize(txtInSize);
-            RefTable_SetLookup.ContType(txtInType, out contTypeList);
-            RefTable_SetLookup.ContStatus(txtInStatus, out contStatusList);
-            RefTable_SetLookup.ContAgent(txtInContAgent, out contAgentList);
-            RefTable_SetLookup.Operator(txtInOperator, out BoxoperatorList);
-            RefTable_SetLookup.Haulier(txtInHaulier, out HaulierList);
+            RefTable_SetLookup.ContType(txtInType, ref contTypeList);
+            RefTable_SetLookup.ContStatus(txtInStatus, ref contStatusList);
+            RefTable_SetLookup.ContAgent(txtInContAgent, ref contAgentList);
+            RefTable_SetLookup.Operator(txtInOperator, ref BoxoperatorList);
+            RefTable_SetLookup.Haulier(txtInHaulier, ref HaulierList);
             RefTable_SetLookup.FA(txtInFA, out FAList);
 
 
             // The detail panel gets its own copy of each lookup. These calls run after the insert
             // panel's, so their out lists replace the ones stored above.
             RefTable_SetLookup.ContSize(txtDSize);
-            RefTable_SetLookup.ContType(txtDType, out contTypeList);
-            RefTable_SetLookup.ContStatus(txtDStatus, out contStatusList);
-            RefTable_SetLookup.ContAgent(txtDContAgent, out contAgentList);
-            RefTable_SetLookup.Operator(txtDOperator, out BoxoperatorList);
-            RefTable_SetLookup.Haulier(txtDHaulier, out HaulierList);
+            RefTable_SetLookup.ContType(txtDType, ref contTypeList);
+            RefTable_SetLookup.ContStatus(txtDStatus, ref contStatusList);
+            RefTable_SetLookup.ContAgent(txtDContAgent, ref contAgentList);
+            RefTable_SetLookup.Operator(txtDOperator, ref BoxoperatorList);
+            RefTable_SetLookup.Haulier(txtDHaulier, ref HaulierList);
 
             
             // The grid's haulier column uses the same lookup source as the two haulier editors, so
@@ -360,9 +360,9 @@ namespace SolvoRio.SyriTia.GatePass
             // number becomes an empty match.
             string strSql = " Select * from " + GatePass_DBTable.GatePassTable + " where Convert (varchar, checkinOn,101) = Convert(varchar, GetDate(),101)" + "" +
                             " and containerno='" + (mContNo ?? "").Replace("'", "''") + "' and  gateType = 'IN' and checkedin ='0' ";
-            // The query result replaces TableDBDataset, the same dataset that LoadTable binds to
-            // the grid.
-            returnCode = this.TableDBAccess.GetTableRecords(GatePass_DBTable.GatePassTable, strSql, out this.TableDBDataset);
+            // The query result is loaded into TableDBDataset, the same dataset that LoadTable binds
+            // to the grid.
+            returnCode = this.TableDBAccess.GetTableRecords(GatePass_DBTable.GatePassTable, strSql, ref this.TableDBDataset);
 
             if (returnCode == false)
             {
