@@ -14,9 +14,15 @@ namespace SolvoRio.SyriTia.Maintenance_BaseClass
     [Table(Name = "dbo.master_scn")]
     public class master_scn
     {
-        [Column(IsPrimaryKey = true)] public string scn;
-        [Column] public string internal_scn, vsl_name, voy_no, vsl_id;
-        [Column] public DateTime? closing_date, open_date, eta, etd;
+        [Column(IsPrimaryKey = true)] public string scn { get; set; }
+        [Column] public string internal_scn { get; set; }
+        [Column] public string vsl_name { get; set; }
+        [Column] public string voy_no { get; set; }
+        [Column] public string vsl_id { get; set; }
+        [Column] public DateTime? closing_date { get; set; }
+        [Column] public DateTime? open_date { get; set; }
+        [Column] public DateTime? eta { get; set; }
+        [Column] public DateTime? etd { get; set; }
     }
 
     public static class Maintenance_ApplClass

@@ -22,8 +22,10 @@ namespace SolvoRio.SyriTia.RefTable_ApplClass
     [Table(Name = "dbo.REF_TRADER_PROFILE")]
     public class REF_TRADER_PROFILE
     {
-        [Column(IsPrimaryKey = true)] public string trader_code;
-        [Column] public string trader_name, roc_no, trader_type;
+        [Column(IsPrimaryKey = true)] public string trader_code { get; set; }
+        [Column] public string trader_name { get; set; }
+        [Column] public string roc_no { get; set; }
+        [Column] public string trader_type { get; set; }
         public string Display { get { return trader_code + " - " + trader_name; } }
     }
 }

@@ -58,22 +58,22 @@ namespace SolvoRio.SyriTia.RefTable_ApplClass
     [Table(Name = "dbo.REF_CONT_SIZE")]
     public class REF_CONT_SIZE
     {
-        [Column(IsPrimaryKey = true)] public string cont_size;
+        [Column(IsPrimaryKey = true)] public string cont_size { get; set; }
     }
 
     [Table(Name = "dbo.REF_CONT_TYPE")]
     public class REF_CONT_TYPE
     {
-        [Column(IsPrimaryKey = true)] public string type_code;
-        [Column] public string type_desc;
+        [Column(IsPrimaryKey = true)] public string type_code { get; set; }
+        [Column] public string type_desc { get; set; }
         public string Display { get { return type_code + " - " + type_desc; } }
     }
 
     [Table(Name = "dbo.REF_CONT_STATUS")]
     public class REF_CONT_STATUS
     {
-        [Column(IsPrimaryKey = true)] public string status_code;
-        [Column] public string status_desc;
+        [Column(IsPrimaryKey = true)] public string status_code { get; set; }
+        [Column] public string status_desc { get; set; }
         public string Display { get { return status_code + " - " + status_desc; } }
     }
 }
