@@ -10,7 +10,7 @@ bash scripts/services.sh
 packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-LANG=en_GB.UTF-8 xvfb-run -a -s "-screen 0 1400x1000x24" mono "$runner" tests/GatePass.Tests/bin/Debug/net48/GatePass.Tests.dll -parallel none -noshadow | tee /tmp/xunit.out
+LANG=en_GB.UTF-8 xvfb-run -a -s "-screen 0 1920x1200x24" mono "$runner" tests/GatePass.Tests/bin/Debug/net48/GatePass.Tests.dll -parallel none -noshadow | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}
 set -e
 sum=$(grep -E "Total: [0-9]+" /tmp/xunit.out | tail -1)

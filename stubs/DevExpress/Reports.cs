@@ -37,7 +37,7 @@ namespace DevExpress.XtraReports.UI
             List<string> lines = Lines();
             using (var font = new Font(FontFamily.GenericMonospace, 9F))
             using (var bold = new Font(font, FontStyle.Bold))
-            using (var form = new Form { Name = "XtraReportPreview", Text = "Preview - " + lines[0], Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen })
+            using (var form = new Form { Name = "XtraReportPreview", Tag = this, Text = "Preview - " + lines[0], Size = new Size(900, 700), StartPosition = FormStartPosition.CenterScreen })
             {
                 var paper = new Panel { BackColor = Color.White, Location = new Point(20, 20), Size = new Size(794, Math.Max(1123, 80 + lines.Count * font.Height)) };
                 paper.Paint += (s, e) =>

@@ -48,6 +48,19 @@ namespace GatePass.Tests
             return ds;
         }
 
+        /// <summary>
+        /// A gate-in or gate-out transport request submitted for today, with one or two containers.
+        /// </summary>
+        public static void Request(string ticket, string gateType, string cont1, string cont2 = "", string scn = "SCN001")
+        {
+            Exec("delete from transpt_req where ticketno = @p0", ticket);
+            Exec("insert into transpt_req (ticketno, scn, book_ref_no, pm_no, driver_name, nric, gatetype, submitstatus, cont_eta_date," +
+                " cont_eta_time, haulier, cont_no1, cont_no2, cont_no1_size, cont_no2_size, cont_type1, cont_type2, cont_status1," +
+                " cont_status2, cont_seal1, cont_seal2, forward_agent, cont_tonnage, masterblno) values (@p0, @p1, 'BK001', 'PM1234'," +
+                " 'Ali Bin Abu', 'S1234567A', @p2, 'S', @p3, @p3, 'HL01', @p4, @p5, '20', '40', 'GP', 'HC', 'FL', 'MT', 'SEAL01', ''," +
+                " 'FA01', 24000, 'BL900')", ticket, scn, gateType, DateTime.Now, cont1, cont2);
+        }
+
         static SqlCommand Command(string sql, object[] args)
         {
             SqlCommand cmd = new SqlCommand(sql, Conn.MSSQLConnection);
