@@ -69,9 +69,9 @@ namespace SolvoRio.SyriTia.GatePass
                     dr = DBDataset.Tables[GatePass_DBTable.GatePassTable].NewRow();
                     dr["containerno"] = Fields_GatePassTable.containerno;
                     dr["gatepassno"] = Fields_GatePassTable.gatepassno;
-                    // A cycle number is assigned only to new rows. Editing keeps the number
-                    // already stored.
-                    dr["cycleno"] = GetCycleNo(Fields_GatePassTable.containerno, TableDBAccess);
+                    // A new row takes the caller's cycle number, or draws one when it has none.
+                    // Editing keeps the number already stored.
+                    dr["cycleno"] = string.IsNullOrEmpty(Fields_GatePassTable.cycleno) ? GetCycleNo(Fields_GatePassTable.containerno, TableDBAccess) : Fields_GatePassTable.cycleno;
                 }
                 else
                 {
@@ -616,8 +616,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (ds.Tables["CycleNo"].Rows.Count > 0)
                 {
-                    iRunno = Convert.ToInt32(ds.Tables["CycleNo"].Rows[0]["cycleno"]);
-                    mRunno = iRunno.ToString();
+                    mRunno = Convert.ToString(ds.Tables["CycleNo"].Rows[0]["cycleno"]);
                 }
                 else
                 {

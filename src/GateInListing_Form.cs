@@ -408,8 +408,7 @@ namespace SolvoRio.SyriTia.GatePass
         //----------------------------------------------------
         private void UpitControl()
         {
-            // Clears the detail panel. The gross weight unit goes back to the first list entry
-            // instead of staying empty.
+            // Clears the detail panel. The gross weight unit goes back to TNE, as the form starts.
             this.txtDSCN.Text = "";
             this.txtDContainerno.Text = "";
             this.txtDDriver.Text = "";
@@ -428,8 +427,7 @@ namespace SolvoRio.SyriTia.GatePass
             this.txtDFA.EditValue = null;
             this.txtDBlock.Text = "";
             this.txtDGrossWeight.Text = "";
-            // SelectedIndex 0 needs the unit combo to hold at least one item.
-            this.txtDGrossWeightUnit.SelectedIndex = 0;
+            this.txtDGrossWeightUnit.EditValue = "TNE";
         }
 
         //----------------------------------------------------
