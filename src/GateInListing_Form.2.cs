@@ -12,6 +12,7 @@ namespace SolvoRio.SyriTia.GatePass
   {
         private void SetInputFieldValue()
         {
+            this.Fields_GatePassTable = GateControlDBClass.InitGatePassTableFieldsValue();
             this.Fields_GatePassTable.scn = this.txtInScn.Text.ToString().Trim();
             this.Fields_GatePassTable.containerno = this.txtInContainerno.Text.ToString().Trim();
             this.Fields_GatePassTable.pmno = this.txtInPmno.Text.ToString().Trim();

@@ -393,14 +393,9 @@ namespace SolvoRio.SyriTia.GatePass
             }
         }
 
-        /// <summary>
-        /// Removing the handler before adding it keeps exactly one CheckKeys handler attached, even
-        /// though this runs on every key press.
-        /// </summary>
         private void txtContNoFind_KeyPress(object sender, KeyPressEventArgs e)
         {
-            txtContNoFind.KeyPress -= new KeyPressEventHandler(CheckKeys);
-            txtContNoFind.KeyPress += new KeyPressEventHandler(CheckKeys);
+            CheckKeys(sender, e);
         }
 
         private void chkInIsdamage_CheckedChanged(object sender, EventArgs e)
