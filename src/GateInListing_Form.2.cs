@@ -401,6 +401,7 @@ namespace SolvoRio.SyriTia.GatePass
             LoadTableGatePass(Fields_GatePassTable.containerno);
             if (GateControlDBClass.SaveGatePassTable(ref TableDBDataset, TableDBAccess, EntryMode, Fields_GatePassTable))
             {
+                new ContainerInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
                 MyCoprarInfo = CoprarDBClass.InitFields();
                 SaveTable_CoprarHdr();
                 SaveTable_CoprarItem();

@@ -631,6 +631,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 return;
             }
+            new ContainerOutInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
 
             // Update Transpt Request table
             EntryMode = "EDIT";
