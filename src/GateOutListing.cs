@@ -333,6 +333,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.containerETATime = contDETATime.Time;
             Fields_GatePassTable.haulier = Convert.ToString(txtDHaulier.EditValue);
             Fields_GatePassTable.location = txtDBlock.Text.ToString().Trim();
+            Fields_GatePassTable.mode = Fields_Transpt_Req.mode;
 
             // For unit 1 a failed run number stops field setup, but the caller btnSave_Click
             // carries on and saves anyway. Unit 2 does not return on failure either.
@@ -369,6 +370,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.checkinOn = DateTime.Now;
             Fields_Transpt_Req.checkedin = true;
             Fields_Transpt_Req.UpdateDate = DateTime.Now;
+            Fields_Transpt_Req.unit_no = Convert.ToString(UnitNo).Trim();
 
 
             // This must use the same UnitNo test as SetUpdateFieldValue, so the number written to
@@ -447,7 +449,7 @@ namespace SolvoRio.SyriTia.GatePass
                 location   = drTable["location"].ToString().Trim();
                 Fields_Transpt_Req.mode     = drTable["type"].ToString().Trim();
             }
-            txtDBlock.Text = location;
+            txtDBlock.Text = Fields_Transpt_Req.PlanLoc = location;
         }
 
         private void GetK1RegNo(string mInt_SCN, string mContNo)
@@ -546,8 +548,6 @@ namespace SolvoRio.SyriTia.GatePass
             txtDOperator.EditValue = Fields_Transpt_Req.boxoperator.Trim();
             txtDContAgent.EditValue = Fields_Transpt_Req.containeragent.Trim();
             txtDHaulier.EditValue = Fields_Transpt_Req.Haulier.Trim();
-            // PlanLoc is never filled by DisplayRecord, so this overwrites the block that
-            // GetYardLocation just wrote unless InitTranspt_ReqFieldsValue sets it.
             txtDBlock.Text = Fields_Transpt_Req.PlanLoc;
             txtDGatePassNo.Text = GateControl_DBClass._globalVar;
             // The check digit is the last character of the container number, e.g. "ABCD1234567"

@@ -358,6 +358,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.containerETATime = contDETATime.Time;
             Fields_GatePassTable.haulier = Convert.ToString(txtDHaulier.EditValue);
             Fields_GatePassTable.location = txtDBlock.Text.ToString().Trim();
+            Fields_GatePassTable.mode = Fields_Transpt_Req.mode;
 
             // A new gate pass number is drawn for either slot value. It lands in the shared static
             // _globalVar, which SetUpdateFieldValueBRINENO and UpdateOtherTables read afterwards.
@@ -400,6 +401,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.checkinOn = System.DateTime.Now; //Current Date and Time 
             Fields_Transpt_Req.checkedin = true;
             Fields_Transpt_Req.UpdateDate = System.DateTime.Now; //Current Date and Time 
+            Fields_Transpt_Req.unit_no = Convert.ToString(mgrgridview).Trim();
             if (Convert.ToString(mgrgridview).Trim() == "1")
             {
                 Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
@@ -466,7 +468,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Fields_Transpt_Req.mode = dr1["type"].ToString().Trim();
             }
 
-            txtDBlock.Text = PLocation;
+            txtDBlock.Text = Fields_Transpt_Req.PlanLoc = PLocation;
         }
 
         private void GetK4RegNo(string mInt_SCN, string mContNo)
