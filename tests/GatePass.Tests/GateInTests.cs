@@ -33,16 +33,7 @@ namespace GatePass.Tests
 
         static T C<T>(Form form, string name) => Ui.Get<T>(form, name);
 
-        static DataTable List(Form form) => (DataTable)C<GridControl>(form, "dgGrid").DataSource;
-
-        static string[] Containers(Form form) => List(form).Rows.Cast<DataRow>().Select(r => r["ContainerNo"].ToString()).ToArray();
-
-        static void Tick(Form form, string cont) =>
-            C<BandedGridView>(form, "bandedGridView1").ClickCell(List(form).Rows.IndexOf(List(form).Select("ContainerNo = '" + cont + "'")[0]), C<BandedGridColumn>(form, "colSelect"));
-
         static string[] Said(Action act, Action<Form> onDialog = null) => Ui.Messages(act, onDialog).ToArray();
-
-        static string[] Click(Form form, string button) => Said(() => C<SimpleButton>(form, button).PerformClick());
 
         static string[] Message(string text) => text == null ? new string[0] : new[] { text };
 
@@ -55,14 +46,14 @@ namespace GatePass.Tests
             Ui.Run(() =>
             {
                 Form form = Ui.Show(new GateInListing_Form());
-                Tick(form, "TSTU2000011");
+                Ui.Tick(form, "TSTU2000011");
                 C<TextEdit>(form, "txtDDriver").Text = "Ali Corrected";
-                Assert.Equal(Message("Saved Successfully!"), Click(form, "btnSave"));
+                Assert.Equal(Message("Saved Successfully!"), Ui.Click(form, "btnSave"));
                 Assert.Equal("TNE", C<ComboBoxEdit>(form, "txtDGrossWeightUnit").Text);
-                Tick(form, "TSTU2000022");
+                Ui.Tick(form, "TSTU2000022");
                 C<ComboBoxEdit>(form, "txtDGrossWeightUnit").EditValue = "KGM";
-                Assert.Equal(Message("Saved Successfully!"), Click(form, "btnSave"));
-                Assert.Empty(Containers(form).Intersect(new[] { "TSTU2000011", "TSTU2000022" }));
+                Assert.Equal(Message("Saved Successfully!"), Ui.Click(form, "btnSave"));
+                Assert.Empty(Ui.Listed(form).Intersect(new[] { "TSTU2000011", "TSTU2000022" }));
                 form.Close();
             });
             DataRow request = Db.Row("select * from transpt_req where ticketno = 'TGI1' and checkedin = @p0", true);
@@ -93,11 +84,11 @@ namespace GatePass.Tests
             Ui.Run(() =>
             {
                 Form form = Ui.Show(new GateInListing_Form());
-                Tick(form, "TSTU2000033");
+                Ui.Tick(form, "TSTU2000033");
                 Action[] blank = { () => C<TextEdit>(form, "txtDSealno").Text = "", () => C<CheckEdit>(form, "chkIsdamage").Checked = true,
                     () => C<LookUpEdit>(form, "txtDHaulier").EditValue = null, () => C<TextEdit>(form, "txtDDriver").Text = "", () => C<TextEdit>(form, "txtDPmno").Text = "" };
                 foreach (Action act in blank.Skip(from)) act();
-                Assert.Equal(Message(message), Click(form, "btnSave"));
+                Assert.Equal(Message(message), Ui.Click(form, "btnSave"));
                 form.Close();
             });
             Assert.Null(Db.Row("select * from gatepass where containerno = 'TSTU2000033'"));
@@ -125,10 +116,10 @@ namespace GatePass.Tests
             Ui.Run(() =>
             {
                 Form form = Ui.Show(new GateInListing_Form());
-                Tick(form, "TSTU2000044"); // a gate-in first: the pass added by hand must not take its number
-                Assert.Equal(Message("Saved Successfully!"), Click(form, "btnSave"));
+                Ui.Tick(form, "TSTU2000044"); // a gate-in first: the pass added by hand must not take its number
+                Assert.Equal(Message("Saved Successfully!"), Ui.Click(form, "btnSave"));
                 FillInsert(form, "TSTU2000081");
-                Assert.Equal(Message("Successfully Added!"), Click(form, "btnAddSave"));
+                Assert.Equal(Message("Successfully Added!"), Ui.Click(form, "btnAddSave"));
                 Assert.Equal(("", null), (C<TextEdit>(form, "txtInContainerno").Text, C<LookUpEdit>(form, "txtInScn").EditValue));
                 form.Close();
             });
@@ -156,7 +147,7 @@ namespace GatePass.Tests
             {
                 Form form = Ui.Show(new GateInListing_Form());
                 FillInsert(form, cont, blankFrom);
-                Assert.Equal(Message(message), Click(form, "btnAddSave"));
+                Assert.Equal(Message(message), Ui.Click(form, "btnAddSave"));
                 form.Close();
             });
             Assert.Null(Db.Row("select * from gatepass where containerno = @p0", cont));
@@ -179,8 +170,8 @@ namespace GatePass.Tests
                 TextEdit find = C<TextEdit>(form, "txtContNoFind");
                 find.Text = box;
                 MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-                Assert.Equal(Message(message), act == "Enter" ? Said(() => keyPress.Invoke(find, new object[] { new KeyPressEventArgs('\r') })) : Click(form, act));
-                Assert.Contains("TSTU2000055", Containers(form));
+                Assert.Equal(Message(message), act == "Enter" ? Said(() => keyPress.Invoke(find, new object[] { new KeyPressEventArgs('\r') })) : Ui.Click(form, act));
+                Assert.Contains("TSTU2000055", Ui.Listed(form));
                 form.Close();
             });
         }
@@ -195,7 +186,7 @@ namespace GatePass.Tests
             {
                 Form form = Ui.Show(new GateInListing_Form());
                 if (ticked)
-                    foreach (string cont in new[] { "TSTU2000066", "TSTU2000077" }) Tick(form, cont); // the second tick clears the first
+                    foreach (string cont in new[] { "TSTU2000066", "TSTU2000077" }) Ui.Tick(form, cont); // the second tick clears the first
                 GateAdvisePrinting report = null;
                 string[] said = Said(() => C<SimpleButton>(form, "PrintButton").PerformClick(), preview => report = (GateAdvisePrinting)preview.Tag);
                 Assert.Equal(Message(ticked ? null : "Please select container no for printing!"), said);

@@ -54,24 +54,9 @@ namespace GatePass.Tests
             finally { form.Close(); }
         });
 
-        static DataTable List(Form form, string grid = "dgGrid") => (DataTable)Ui.Get<GridControl>(form, grid).DataSource;
-
-        static string[] Listed(Form form, string grid = "dgGrid") => List(form, grid).Rows.Cast<DataRow>().Select(r => r["ContainerNo"].ToString()).ToArray();
-
-        static void Tick(Form form, string cont) =>
-            Ui.Get<GridView>(form, "bandedGridView1").ClickCell(Array.IndexOf(Listed(form), cont), Ui.Get<GridColumn>(form, "colSelect"));
-
         static void Type(Form form, string box, string text) => Ui.Get<TextEdit>(form, box).Text = text;
 
-        // Opens the pane or tab holding the button, as a user would, then clicks it; the message boxes it shows.
-        static string Click(Form form, string button)
-        {
-            SimpleButton b = Ui.Get<SimpleButton>(form, button);
-            for (Control c = b; c.Parent != null; c = c.Parent)
-                if (c.Parent is NavBarControl bar) bar.ActiveGroup = bar.Groups.First(g => g.ControlContainer == c);
-                else if (c is XtraTabPage page) ((XtraTabControl)page.Parent).SelectedTabPage = page;
-            return string.Join("|", Ui.Messages(() => b.PerformClick()));
-        }
+        static string Click(Form form, string button) => string.Join("|", Ui.Click(form, button));
 
         [Fact]
         public void GateOutForm_Save_WritesPassRequestAndTrail()
@@ -79,7 +64,7 @@ namespace GatePass.Tests
             SeedYard("TOUT91");
             With("GateOutListing_Form", form =>
             {
-                Tick(form, Cont2);
+                Ui.Tick(form, Cont2);
                 Assert.Equal("B01", Ui.Get<TextEdit>(form, "txtDBlock").Text);
                 Assert.Equal("K4" + Cont2, Ui.Get<TextEdit>(form, "txtK4RegNo").Text);
                 Type(form, "txtDDriver", "");
@@ -87,7 +72,7 @@ namespace GatePass.Tests
                 Assert.Null(Db.Row("select * from gatepass where containerno = @p0", Cont2));
                 Type(form, "txtDDriver", "Chan");
                 Assert.Equal(" Saved Successfully!", Click(form, "btnSave"));
-                Assert.Equal(new[] { Cont1 }, Listed(form).Intersect(new[] { Cont1, Cont2 }));
+                Assert.Equal(new[] { Cont1 }, Ui.Listed(form).Intersect(new[] { Cont1, Cont2 }));
             });
             DataRow pass = Db.Row("select * from gatepass where containerno = @p0", Cont2);
             Assert.Equal(new[] { pass["gatepassno"], true, "Chan" },
@@ -102,11 +87,11 @@ namespace GatePass.Tests
             Pending("TOUT92");
             With("GateOutListing", form =>
             {
-                Tick(form, Cont1);
+                Ui.Tick(form, Cont1);
                 Assert.Equal("GPTOUT92", Ui.Get<TextEdit>(form, "txtDGatePassNo").Text);
                 Assert.Equal("K1" + Cont1, Ui.Get<TextEdit>(form, "txtK4RegNo").Text);
                 Assert.Equal(" Saved Successfully!", Click(form, "btnSave"));
-                Assert.DoesNotContain(Cont1, Listed(form));
+                Assert.DoesNotContain(Cont1, Ui.Listed(form));
             });
             string passNo = Db.Row("select gatepassno from transpt_req where ticketno = 'TOUT92'")[0].ToString();
             Assert.Equal(true, Db.Row("select checkedin from gatepass where gatepassno = @p0", passNo)[0]);
@@ -123,7 +108,7 @@ namespace GatePass.Tests
             SeedYard("TOUT93");
             With("GateOutListing_Form", form =>
             {
-                Tick(form, Cont1);
+                Ui.Tick(form, Cont1);
                 Db.Exec("alter table " + table + " rename to " + table + "_off");
                 try { Assert.EndsWith(message, Click(form, "btnSave")); }
                 finally { Db.Exec("alter table " + table + "_off rename to " + table); }
@@ -165,11 +150,11 @@ namespace GatePass.Tests
             Pending("TOUT95");
             With(name, form =>
             {
-                List(form).Clear();
+                Ui.List(form).Clear();
                 Type(form, "txtContNoFind", cont);
                 Assert.Equal(cont == "" ? "No Container number to find..." : "", Click(form, "btnFind"));
-                if (cont == "") Assert.Contains(Cont1, Listed(form));
-                else Assert.Equal(new[] { "2" }, List(form, "dgGridFind").Rows.Cast<DataRow>().Select(r => r["UnitNo"].ToString()));
+                if (cont == "") Assert.Contains(Cont1, Ui.Listed(form));
+                else Assert.Equal(new[] { "2" }, Ui.List(form, "dgGridFind").Rows.Cast<DataRow>().Select(r => r["UnitNo"].ToString()));
             });
         }
 

@@ -2,8 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using SolvoRio.SyriTia.GatePass;
 using Xunit;
 
@@ -27,11 +25,8 @@ namespace GatePass.Tests
             Ui.Run(() =>
             {
                 Form form = Ui.Show(gateType == "IN" ? (Form)new GateInListing_Form() : new GateOutListing_Form());
-                GridView view = Ui.Get<GridView>(form, "bandedGridView1");
-                DataTable list = (DataTable)view.GridControl.DataSource;
-                int row = list.Rows.IndexOf(list.Rows.Cast<DataRow>().First(r => r["ContainerNo"].ToString() == cont));
-                view.ClickCell(row, Ui.Get<GridColumn>(form, "colSelect"));
-                Ui.Messages(() => Ui.Get<SimpleButton>(form, "btnSave").PerformClick(), dialog =>
+                Ui.Tick(form, cont);
+                Ui.Click(form, "btnSave", dialog =>
                 {
                     popup = dialog;
                     DataRow pass = Db.Row("select * from gatepass where ticketno = @p0", ticket);

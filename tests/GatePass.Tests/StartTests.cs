@@ -1,7 +1,5 @@
-using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using Xunit;
 
 namespace GatePass.Tests
@@ -28,8 +26,7 @@ namespace GatePass.Tests
                 LookUpEdit status = Ui.Get<LookUpEdit>(opened, "txtDStatus");
                 status.EditValue = "MT";
                 Assert.Equal("MT - Empty", status.Text);
-                DataTable list = (DataTable)Ui.Get<GridControl>(opened, "dgGrid").DataSource;
-                string[] containers = list.Rows.Cast<DataRow>().Select(r => r["ContainerNo"].ToString()).ToArray();
+                string[] containers = Ui.Listed(opened);
                 Assert.Contains("TSTU0000011", containers);
                 Assert.Equal(form != "GateOutListing", containers.Contains("TSTU0000022"));
             });

@@ -1,10 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraTab;
 using SolvoRio.SyriTia.GatePass;
 
 namespace GatePass.Tests
@@ -94,6 +101,39 @@ namespace GatePass.Tests
             try { act(); }
             finally { timer.Dispose(); }
             return texts;
+        }
+
+        /// <summary>
+        /// The table bound to a listing form's grid, and its container numbers.
+        /// </summary>
+        public static DataTable List(Form form, string grid = "dgGrid")
+        {
+            return (DataTable)Get<GridControl>(form, grid).DataSource;
+        }
+
+        public static string[] Listed(Form form, string grid = "dgGrid")
+        {
+            return List(form, grid).Rows.Cast<DataRow>().Select(r => r["ContainerNo"].ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// Ticks the listed row of this container, as a click on its check box does.
+        /// </summary>
+        public static void Tick(Form form, string cont)
+        {
+            Get<GridView>(form, "bandedGridView1").ClickCell(Array.IndexOf(Listed(form), cont), Get<GridColumn>(form, "colSelect"));
+        }
+
+        /// <summary>
+        /// Opens the pane or tab holding the button, as a user would, clicks it and returns the messages it shows.
+        /// </summary>
+        public static List<string> Click(Form form, string button, Action<Form> onDialog = null)
+        {
+            SimpleButton b = Get<SimpleButton>(form, button);
+            for (Control c = b; c.Parent != null; c = c.Parent)
+                if (c.Parent is NavBarControl bar) bar.ActiveGroup = bar.Groups.First(g => g.ControlContainer == c);
+                else if (c is XtraTabPage page) ((XtraTabControl)page.Parent).SelectedTabPage = page;
+            return Messages(() => b.PerformClick(), onDialog);
         }
     }
 }
