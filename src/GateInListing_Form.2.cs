@@ -402,7 +402,6 @@ namespace SolvoRio.SyriTia.GatePass
             LoadTableGatePass(Fields_GatePassTable.containerno);
             if (GateControlDBClass.SaveGatePassTable(ref TableDBDataset, TableDBAccess, EntryMode, Fields_GatePassTable))
             {
-                new ContainerInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
                 MyCoprarInfo = CoprarDBClass.InitFields();
                 SaveTable_CoprarHdr();
                 SaveTable_CoprarItem();
@@ -416,6 +415,7 @@ namespace SolvoRio.SyriTia.GatePass
                 // gate pass and related records are already saved by then.
                 if (!KPCDBClass.Update_TrptRequest(ref TableDBDataset, TableDBAccess, EntryMode, Fields_Transpt_Req))
                     return;
+                new ContainerInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
                 
                 MyCoprarInfo = CoprarDBClass.InitFields();
                 // The selection marker is reset to row 0 before the list is reloaded.

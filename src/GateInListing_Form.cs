@@ -408,7 +408,8 @@ namespace SolvoRio.SyriTia.GatePass
         //----------------------------------------------------
         private void UpitControl()
         {
-            // Clears the detail panel. The gross weight unit goes back to TNE, as the form starts.
+            // Clears the detail panel. The gross weight unit goes back to the first list entry
+            // instead of staying empty.
             this.txtDSCN.Text = "";
             this.txtDContainerno.Text = "";
             this.txtDDriver.Text = "";
@@ -427,7 +428,8 @@ namespace SolvoRio.SyriTia.GatePass
             this.txtDFA.EditValue = null;
             this.txtDBlock.Text = "";
             this.txtDGrossWeight.Text = "";
-            this.txtDGrossWeightUnit.EditValue = "TNE";
+            // SelectedIndex 0 needs the unit combo to hold at least one item.
+            this.txtDGrossWeightUnit.SelectedIndex = 0;
         }
 
         //----------------------------------------------------

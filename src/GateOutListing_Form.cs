@@ -633,7 +633,6 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 return;
             }
-            new ContainerOutInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
 
             // Update Transpt Request table
             EntryMode = "EDIT";
@@ -649,6 +648,7 @@ namespace SolvoRio.SyriTia.GatePass
                 // UpdateOtherTables shows its own failure message. On failure the form keeps the
                 // entered values and the grid is not reloaded.
                 if (!UpdateOtherTables()) return;
+                new ContainerOutInfoPopup_Form("VIEW", TableDBAccess, Fields_GatePassTable, ref TableDBDataset, this).ShowDialog();
 
                 Fields_GatePassTable = GateControlDBClass.InitGatePassTableFieldsValue();
                 LoadTableGatePass();

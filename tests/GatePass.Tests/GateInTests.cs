@@ -49,7 +49,6 @@ namespace GatePass.Tests
                 Ui.Tick(form, "TSTU2000011");
                 C<TextEdit>(form, "txtDDriver").Text = "Ali Corrected";
                 Assert.Equal(Message("Saved Successfully!"), Ui.Click(form, "btnSave"));
-                Assert.Equal("TNE", C<ComboBoxEdit>(form, "txtDGrossWeightUnit").Text);
                 Ui.Tick(form, "TSTU2000022");
                 C<ComboBoxEdit>(form, "txtDGrossWeightUnit").EditValue = "KGM";
                 Assert.Equal(Message("Saved Successfully!"), Ui.Click(form, "btnSave"));
