@@ -4,8 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using SolvoRio.SyriTia.GatePass;

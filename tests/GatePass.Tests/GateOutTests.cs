@@ -3,11 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraNavBar;
-using DevExpress.XtraTab;
 using SolvoRio.SyriTia.GatePass;
 using Xunit;
 
