@@ -453,9 +453,9 @@ namespace SolvoRio.SyriTia.GatePass
                 switch (DBPara.DBType)
                 {
                     case "MSSQL":
-                        // Only the rows matching the ticket number are passed to the adapter, so
-                        // pending changes on other rows of this table are not sent.
-                        DBAdapter1.Update(results1);
+                        // Only the request row that holds the new values is passed to the adapter; the
+                        // ticket's other slot rows and other pending changes of this table are not sent.
+                        DBAdapter1.Update(new DataRow[] { dr });
                         break;
                 }
 

@@ -70,8 +70,9 @@ namespace GatePass.Tests
                 Assert.Equal(new[] { Cont1 }, Ui.Listed(form).Intersect(new[] { Cont1, Cont2 }));
             });
             DataRow pass = Db.Row("select * from gatepass where containerno = @p0", Cont2);
-            Assert.Equal(new[] { pass["gatepassno"], true, "Chan" },
-                new[] { Db.Row("select gatepassno2 from transpt_req where ticketno = 'TOUT91'")[0], pass["checkedin"], pass["driver"] });
+            DataRow request = Db.Row("select gatepassno2, checkedin, checkinon is not null from transpt_req where ticketno = 'TOUT91'");
+            Assert.Equal(new[] { pass["gatepassno"], true, "Chan", true, true },
+                new[] { request[0], pass["checkedin"], pass["driver"], request[1], request[2] });
             AssertTrail(Cont2, pass["gatepassno"].ToString());
         }
 
