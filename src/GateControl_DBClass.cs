@@ -442,8 +442,6 @@ namespace SolvoRio.SyriTia.GatePass
         {
           TableDBAccess = DBConnection;
             BRINENODataSet = DBDatasetTranspt_Req;
-            string findTheseVals1 = " TicketNo ='" + Fields_Transpt_Req.TicketNo + "'";
-            DataRow[] results1 = BRINENODataSet.Tables[BRINENO_DBTable.Transpt_Req].Select(findTheseVals1);
             bool isOK = false;
 
             try
