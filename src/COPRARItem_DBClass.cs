@@ -155,13 +155,12 @@ namespace SolvoRio.SyriTia.GatePass
         {
             string SearchKey = myInfo.SCN_No;
             string SearchRefKey = myInfo.B_RefNo;
-            string SearchRocKey = myInfo.ROCNo;
+            string SearchRocKey = myInfo.ROCNo.ToString().Trim();
                                     
                 // Only checks whether any matching item exists, so Max() below never runs on an
-                // empty set. The ROC key is trimmed here but not in the query below, so a padded
-                // ROC can pass this check and still fail below.
+                // empty set. Both use the trimmed ROC key.
                 CoprarItem record = Export_ApplClass.FindUnique<CoprarItem>(Fields => Fields.scn == myInfo.SCN_No && Fields.refno == myInfo.B_RefNo && Fields.roc_no == myInfo.ROCNo.ToString().Trim());
-                ExportDataContextDataContext dc = new ExportDataContextDataContext(Export_TableInfo.SYRITIA_DB);
+                using (ExportDataContextDataContext dc = new ExportDataContextDataContext(Export_TableInfo.SYRITIA_DB))
                 if (record != null)
                 {
                     // Max() throws on an empty sequence, which the existence check above guards

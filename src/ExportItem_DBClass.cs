@@ -161,12 +161,10 @@ namespace SolvoRio.SyriTia.GatePass
             MyFields.width = MyInfo.CT_Width;
             MyFields.tonnage = MyInfo.Tonnage;
             MyFields.contType = MyInfo.CT_Type;
-            // These flags are always reset to false on every save, whatever the caller passed, so
-            // an edit clears any earlier customs, transhipment, restow, short-out, loaded, picked,
-            // cancel, EDI or tba state.
-            MyFields.custom = false;
-            MyFields.transhipment = false;
-            MyFields.restow = false;
+            // The flags are saved as the caller passed them.
+            MyFields.custom = MyInfo.Customs;
+            MyFields.transhipment = MyInfo.transhipment;
+            MyFields.restow = MyInfo.restow;
             MyFields.imo = MyInfo.imo;
             MyFields.unno = MyInfo.unno;
             MyFields.dgclass = MyInfo.DG_Class;
@@ -175,19 +173,18 @@ namespace SolvoRio.SyriTia.GatePass
             MyFields.physicalRight = MyInfo.physicalRight;
             MyFields.physicalLeft = MyInfo.physicalLeft;
             MyFields.cylocation = MyInfo.cylocation;
-            MyFields.shortOut = false;
+            MyFields.shortOut = MyInfo.shortOut;
             MyFields.reason = MyInfo.reason;
-            MyFields.loaded = false;
+            MyFields.loaded = MyInfo.loaded;
             MyFields.inwardno = MyInfo.inwardno;
             MyFields.stowage = MyInfo.stowage;
             MyFields.load_seq = MyInfo.load_seq;
-            MyFields.wicpicked = false;
-            MyFields.cancel = false;
-            MyFields.EDIgenerated = false;
-            // The EDI file name is blanked on every save, together with EDIgenerated above.
-            MyFields.EDIFileName = "";
+            MyFields.wicpicked = MyInfo.wicpicked;
+            MyFields.cancel = MyInfo.cancel;
+            MyFields.EDIgenerated = MyInfo.EDIgenerated;
+            MyFields.EDIFileName = MyInfo.EDIFileName;
             MyFields.CustomK2No = MyInfo.CustomK2No;
-            MyFields.tba = false;
+            MyFields.tba = MyInfo.tba;
             MyFields.tbareason = MyInfo.tbareason;
 
             MyFields.discport = MyInfo.DischargePort;

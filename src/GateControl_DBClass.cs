@@ -221,11 +221,11 @@ namespace SolvoRio.SyriTia.GatePass
                          "(gatepassno, cycleno, scn, containerno, size, sealno, checkinOn, contType, contstatus, operator,  " +
                          "driver, drivernric, pmno, contAgent, autoin, inoutwardno, height, width, mode,   " +
                          "BookRefNo, gateType, checkedin, isDamage, DamageRemark, TicketNo, haulier, dateissue,location,  " +
-                         "shipAgent, vsl_id, voy_no, vehicleno, tonnage, remark, FA) " +
+                         "shipAgent, vsl_id, voy_no, vehicleno, tonnage, remark, FA, Container_ETA_Time) " +
                          "VALUES (@gatepassno, @cycleno, @scn, @containerno, @size, @sealno, @checkinOn, @contType,  " +
                           "@contstatus, @operator, @driver, @drivernric, @pmno, @contAgent, @autoin, @inoutwardno, @height, @width, @mode,  " +
                          "@BookRefNo, @gateType, @checkedin, @isDamage, @DamageRemark, @TicketNo, @haulier, @dateissue, @location,  " +
-                         "@shipAgent, @vsl_id, @voy_no, @vehicleno, @tonnage,@remark, @FA)";
+                         "@shipAgent, @vsl_id, @voy_no, @vehicleno, @tonnage,@remark, @FA, @Container_ETA_Time)";
 
                     SetGatePassTableFieldsVar(ref insertCmd);
                     DBAdapter.InsertCommand = insertCmd;
@@ -233,12 +233,13 @@ namespace SolvoRio.SyriTia.GatePass
                     updateCmd = new SqlCommand();
 
                     updateCmd.CommandText = "UPDATE " + GatePass_DBTable.GatePassTable + " SET " +
-                        "gatepassno=@gatepassno, containerno=@containerno,  size=@size, sealno=@sealno, checkinOn=@checkinOn, " + 
+                        "gatepassno=@gatepassno, containerno=@containerno, scn=@scn, size=@size, sealno=@sealno, checkinOn=@checkinOn, " + 
                         "contType=@contType, contstatus=@contstatus, cycleno=@cycleno,  operator=@operator, " +
                         "driver=@driver, drivernric=@drivernric, pmno=@pmno, contAgent=@contAgent, mode=@mode,   " +
-                        "BookRefNo=@BookRefNo,  shipAgent=@shipAgent, vsl_id=@vsl_id,  vehicleno=@vehicleno, tonnage=@tonnage, remark=@remark, " +
+                        "BookRefNo=@BookRefNo,  shipAgent=@shipAgent, vsl_id=@vsl_id, voy_no=@voy_no, vehicleno=@vehicleno, tonnage=@tonnage, remark=@remark, " +
                         " gateType=@gateType, checkedin=@checkedin, isDamage=@isDamage, inoutwardno=@inoutwardno, height=@height, width=@width, " +
-                        " DamageRemark=@DamageRemark, TicketNo=@TicketNo, haulier=@haulier, dateissue=@dateissue, location=@location, FA=@FA " +
+                        " DamageRemark=@DamageRemark, TicketNo=@TicketNo, haulier=@haulier, dateissue=@dateissue, location=@location, FA=@FA, " +
+                        " Container_ETA_Time=@Container_ETA_Time " +
                         " WHERE (TicketNo = @TicketNo and containerno = @containerno and gatepassno = @gatepassno)";
 
                     SetGatePassTableFieldsVar(ref updateCmd);
@@ -292,6 +293,7 @@ namespace SolvoRio.SyriTia.GatePass
             cmd.Parameters.Add(new SqlParameter("@haulier", SqlDbType.NVarChar, 50, "haulier"));
             cmd.Parameters.Add(new SqlParameter("@location", SqlDbType.NVarChar, 50, "location"));
             cmd.Parameters.Add(new SqlParameter("@dateissue", SqlDbType.DateTime, 8, "dateissue"));
+            cmd.Parameters.Add(new SqlParameter("@Container_ETA_Time", SqlDbType.DateTime, 8, "Container_ETA_Time"));
 
             cmd.Parameters.Add(new SqlParameter("@shipAgent", SqlDbType.NVarChar, 10, "shipAgent"));
             cmd.Parameters.Add(new SqlParameter("@vsl_id", SqlDbType.NVarChar, 10, "vsl_id"));
@@ -396,6 +398,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (EntryMode == "NEW")
                 {
+                    dr = BRINENODataSet.Tables[BRINENO_DBTable.Transpt_Req].NewRow();
                     dr["TicketNo"] = Fields_Transpt_Req.TicketNo;
                 }
                 else
@@ -630,12 +633,11 @@ namespace SolvoRio.SyriTia.GatePass
                         {
                             iRunno = Convert.ToInt32(ds.Tables["RunningNo"].Rows[0]["cycle"]);
 
-                            // When the stored counter has reached 9999 it is reset to 1 before the
-                            // increment below, so the cycle number issued after 9999 carries 2,
-                            // not 1.
+                            // When the stored counter has reached 9999 it is reset before the
+                            // increment below, so the cycle number issued after 9999 carries 1.
                             if (iRunno == 9999)
                             {
-                                iRunno = 1;
+                                iRunno = 0;
                             }
 
                             iRunno = iRunno + 1;
@@ -735,7 +737,7 @@ namespace SolvoRio.SyriTia.GatePass
                 DataSet dsa = new DataSet();
 
                 // Size, height, width and the date are placed inside quotes as text, so the server
-                // converts them. The date text follows the local culture format.
+                // converts them. The date is written in the sortable ISO form, whatever the culture.
                 string sqlstr = "Insert  Container (containerno, operator, size, height, width, type, datereg)  VALUES ('" +
                     EscapeSql(MyInfo.ContainerNo) + "', '" +
                     EscapeSql(MyInfo.Operator) + "','" +
@@ -743,7 +745,7 @@ namespace SolvoRio.SyriTia.GatePass
                     MyInfo.height + "', '" +
                     MyInfo.width + "','" +
                     EscapeSql(MyInfo.type) + "','" +
-                    MyInfo.DateReg + "') ";
+                    MyInfo.DateReg.ToString("s") + "') ";
 
                 if (!DBConnection.DBExecuteNonQuery(sqlstr))
                 {

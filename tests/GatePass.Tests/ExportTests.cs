@@ -47,6 +47,8 @@ namespace GatePass.Tests
             item.CT_No = "TSTU1000070";
             item.box_Operator = "OPA";
             item.CT_Size = 20;
+            item.Customs = true;
+            item.EDIFileName = "CP" + run + ".edi";
             Assert.True(export.SaveRecord(item));
             item.box_Operator = "OPB";
             item.CT_Size = 40;
@@ -56,6 +58,8 @@ namespace GatePass.Tests
             Assert.Equal(1L, Convert.ToInt64(row["n"]));
             Assert.Equal("OPB", row["operator"]);
             Assert.Equal(40, row["size"]);
+            row = Db.Row("select custom, edifilename from exportitem where refno = @p0 and containerno = @p1", "BK" + run, "TSTU1000070");
+            Assert.Equal(new object[] { true, "CP" + run + ".edi" }, row.ItemArray);
         }
 
         [Theory]

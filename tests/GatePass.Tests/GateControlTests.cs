@@ -39,7 +39,7 @@ namespace GatePass.Tests
 
         [Theory]
         [InlineData(41, 42)]
-        [InlineData(9999, 2)]
+        [InlineData(9999, 1)]
         public void GetCycleNo_DrawsNextCounter(int stored, int next)
         {
             Db.Exec("delete from cycle where containerno = @p0", "TSTU1000011");
@@ -66,6 +66,9 @@ namespace GatePass.Tests
             fields.TicketNo = "T20";
             fields.size = "40";
             fields.driver = "ALI " + mode;
+            fields.scn = "S" + mode;
+            fields.VoyNo = "V" + mode;
+            fields.containerETATime = new DateTime(2024, 3, 13, 8, 30, 0);
 
             Assert.True(gate.SaveGatePassTable(ref ds, Db.Conn, mode, fields));
             DataRow row = Db.Row("select * from gatepass where containerno = @p0", cont);
@@ -74,6 +77,7 @@ namespace GatePass.Tests
             Assert.Equal("IN", row["gateType"]);
             Assert.Equal(true, row["checkedin"]);
             Assert.StartsWith(mode == "NEW" ? Db.Today : "C20", row["cycleno"].ToString());
+            Assert.Equal(new object[] { "S" + mode, "V" + mode, fields.containerETATime }, new[] { row["scn"], row["voy_no"], row["Container_ETA_Time"] });
         }
 
         [Fact]
@@ -125,6 +129,18 @@ namespace GatePass.Tests
             Assert.Equal("GP4" + unit, row[written]);
             Assert.Equal(DBNull.Value, row[untouched]);
             Assert.Equal(true, row["checkedin"]);
+        }
+
+        [Fact]
+        public void Update_TrptRequest_NewModeWritesNothing()
+        {
+            Db.Exec("delete from transpt_req where ticketno = 'TKT41'");
+            DataSet ds = Db.Load("Transpt_Req", "SELECT * FROM Transpt_Req WHERE TicketNo = 'TKT41'");
+            BRINENO_Fields.Transpt_Req request = gate.InitTranspt_ReqFieldsValue();
+            request.TicketNo = "TKT41";
+            request.unit_no = "1";
+            Ui.Run(() => Assert.Empty(Ui.Messages(() => Assert.True(gate.Update_TrptRequest(ref ds, Db.Conn, "NEW", request)))));
+            Assert.Null(Db.Row("select * from transpt_req where ticketno = 'TKT41'"));
         }
 
         [Fact]
