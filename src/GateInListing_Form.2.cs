@@ -54,7 +54,7 @@ namespace SolvoRio.SyriTia.GatePass
             this.Fields_GatePassTable.grossweight = System.Convert.ToDouble(this.txtInGrossWeight.Text);
         }
 
-        private void SetUpdateFieldValue()
+        private bool SetUpdateFieldValue()
         {
             object obj = this.bandedGridView1.GetRowCellValue(this.bandedGridView1.FocusedRowHandle, "UnitNo");
             // The screen shows the external SCN, but the gate pass stores the internal SCN from
@@ -114,12 +114,12 @@ namespace SolvoRio.SyriTia.GatePass
             // the pass with no number here.
             if (System.Convert.ToString(obj).Trim() == "1")
             {
-                // If no running number can be drawn, the method returns early and mode is not set.
-                // Fields_GatePassTable has already been reset and partly filled at that point.
+                // If no running number can be drawn, the method returns false before mode is set,
+                // and btnSave_Click saves nothing.
                 if (!GateControlDBClass.GetGatePassRunno(this.TableDBAccess, ref gatepass))
                 {
                     int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
-                    return;
+                    return false;
                 }
                 // The number is kept in GateControl_DBClass._globalVar so that
                 // SetUpdateFieldValueBRINENO can copy it onto the transport request. That means
@@ -132,12 +132,13 @@ namespace SolvoRio.SyriTia.GatePass
                 if (!GateControlDBClass.GetGatePassRunno(this.TableDBAccess, ref gatepass))
                 {
                     int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
-                    return;
+                    return false;
                 }
                 GateControl_DBClass._globalVar = gatepass;
                 this.Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
             }
             this.Fields_GatePassTable.mode = GateControlDBClass.GetGateInMode(Fields_Transpt_Req, this.TableDBAccess);
+            return true;
     }
 
         /// <summary>
@@ -284,13 +285,14 @@ namespace SolvoRio.SyriTia.GatePass
         {
             int mCurrentRow = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
             // mP[0] holds the handle of the row ticked last. The SELECT flag on that earlier row
-            // is cleared, so only one request is selected at a time.
+            // is cleared, so only one request is selected at a time; the grid maps the handle to
+            // its data row, sorted or filtered.
             if (mP.Length > 0)
             {
                 if(mP[0]!=mCurrentRow)
                 {
-                    DataRow mPrevRow = TableDBDataset.Tables[BRINENO_DBTable.Transpt_Req].Rows[mP[0]];
-                    mPrevRow["SELECT"] = false;                     
+                    DataRow mPrevRow = bandedGridView1.GetDataRow(mP[0]);
+                    if (mPrevRow != null) mPrevRow["SELECT"] = false;                     
                     mP[0] = mCurrentRow;
                 }
             }
@@ -328,7 +330,7 @@ namespace SolvoRio.SyriTia.GatePass
             this.txtDDriver.Text = this.Fields_Transpt_Req.Driver_Name.Trim();
             this.txtDPmno.Text = this.Fields_Transpt_Req.PM_No.Trim();
             this.dtpDETA.DateTime = this.Fields_Transpt_Req.Cont_ETA_Date;
-            this.contDETATime.Time = this.Fields_Transpt_Req.Cont_ETA_Date;
+            this.contDETATime.Time = this.Fields_Transpt_Req.Cont_ETA_Time;
             this.txtDType.EditValue =(object) this.Fields_Transpt_Req.Cont_type1.Trim();
             this.txtDBookRefNo.Text = this.Fields_Transpt_Req.Book_Ref_No.Trim();
             this.txtTicketNo.Text = this.Fields_Transpt_Req.TicketNo.Trim();
@@ -391,14 +393,14 @@ namespace SolvoRio.SyriTia.GatePass
     }
     /// <summary>
     /// The gate pass is saved first. Only if that succeeds are the Coprar header and items, the
-    /// export item and the container written, and then the transport request is updated in EDIT
-    /// mode.
+    /// export item and the container written, and then, once the container is saved, the
+    /// transport request is updated in EDIT mode.
     /// </summary>
     private void btnSave_Click(object sender, System.EventArgs e)
     {
       this.EntryMode = "NEW";
       if (!this.CheckMandatoryDetailList()) return;
-      this.SetUpdateFieldValue();
+      if (!this.SetUpdateFieldValue()) return;
             LoadTableGatePass(Fields_GatePassTable.containerno);
             if (GateControlDBClass.SaveGatePassTable(ref TableDBDataset, TableDBAccess, EntryMode, Fields_GatePassTable))
             {
@@ -406,7 +408,8 @@ namespace SolvoRio.SyriTia.GatePass
                 SaveTable_CoprarHdr();
                 SaveTable_CoprarItem();
                 SaveTable_ExportItem();
-                SaveContainer();
+                if (!SaveContainer())
+                    return;
 
                 EntryMode = "EDIT";
                 SetUpdateFieldValueBRINENO();

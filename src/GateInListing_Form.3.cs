@@ -290,7 +290,7 @@ namespace SolvoRio.SyriTia.GatePass
             ExportDBClass.SaveRecord(MyExportInfo);    
         }
 
-        private void SaveContainer()
+        private bool SaveContainer()
         {
             // Container details are copied from MyExportInfo, so SaveTable_ExportItem must run
             // before this.
@@ -303,9 +303,12 @@ namespace SolvoRio.SyriTia.GatePass
             MyContainer.SCN = txtDSCN.Text.ToString().Trim();
 
 
+            // A failed container save has shown its message; the gate-in stops there.
             if (ContDBClass.SaveRecord(MyContainer, TableDBAccess) == false)
             {
+                return false;
             }
+            return true;
         }
 
         /// <summary>

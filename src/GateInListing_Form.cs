@@ -455,7 +455,7 @@ namespace SolvoRio.SyriTia.GatePass
                // Inside the else branch this condition is always true.
                if (Convert.ToString(this.txtDStatus.EditValue) == "MT")
                {
-                    this.txtInSealno.Enabled = false;
+                    this.txtDSealno.Enabled = false;
                } 
             }
 

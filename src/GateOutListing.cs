@@ -157,8 +157,8 @@ namespace SolvoRio.SyriTia.GatePass
 
         private Boolean CheckMandatoryDetailList()
         {
-            // Seal number is required unless the status is "MT". The "MT" branch disables
-            // txtInSealno on the Insert tab, not the detail tab's field.
+            // Seal number is required unless the status is "MT". The "MT" branch disables the
+            // detail tab's seal box.
             if (Convert.ToString(txtDStatus.EditValue) != "MT" && txtDSealno.Text == "")
             {
                 MessageBox.Show("Seal no is required.", "Seal No", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -170,7 +170,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (Convert.ToString(txtDStatus.EditValue) == "MT")
                 {
-                    txtInSealno.Enabled = false;
+                    txtDSealno.Enabled = false;
                 } 
                 if (chkIsdamage.Checked && txtDamageRemark.Text == "")
                 {
@@ -206,10 +206,8 @@ namespace SolvoRio.SyriTia.GatePass
             if (Convert.ToString(txtInStatus.EditValue) != "MT" && txtInSealno.Text == "")
             {
                 MessageBox.Show("Seal no is required.", "Seal No", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // On a missing seal this enables and focuses the detail tab's seal box, not
-                // txtInSealno.
-                txtDSealno.Enabled = true;
-                txtDSealno.Focus();
+                txtInSealno.Enabled = true;
+                txtInSealno.Focus();
                 return false;
             }
             else
@@ -276,6 +274,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void SetInputFieldValue()
         {
+            Fields_GatePassTable = GateControlDBClass.InitGatePassTableFieldsValue();
             Fields_GatePassTable.scn = txtInScn.Text.ToString().Trim();
             Fields_GatePassTable.containerno = txtInContainerno.Text.ToString().Trim();
             Fields_GatePassTable.pmno = txtInPmno.Text.ToString().Trim();
@@ -292,13 +291,13 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.isdg = chkInIsdamage.Checked;
             Fields_GatePassTable.damageremark = txtInDamageRemark.Text.ToString().Trim();
             // Manual entry stamps the ETA time with the current time instead of contInETATime, and
-            // the TicketNo and gatepassno fields are left as they were.
+            // the TicketNo and gatepassno fields stay empty.
             Fields_GatePassTable.containerETATime = DateTime.Now;
             Fields_GatePassTable.haulier = Convert.ToString(txtInHaulier.EditValue);
             Fields_GatePassTable.location = txtInBlock.Text.ToString().Trim();
         }
 
-        private void SetUpdateFieldValue()
+        private bool SetUpdateFieldValue()
         {
             // UnitNo selects which container slot of the transport request is being gated out: "1"
             // fills gatepassno and "2" fills gatepassno2. Any other value leaves gatepassno unset.
@@ -335,14 +334,14 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.location = txtDBlock.Text.ToString().Trim();
             Fields_GatePassTable.mode = Fields_Transpt_Req.mode;
 
-            // For unit 1 a failed run number stops field setup, but the caller btnSave_Click
-            // carries on and saves anyway. Unit 2 does not return on failure either.
+            // A failed run number stops field setup, and the caller btnSave_Click then saves
+            // nothing.
             if (Convert.ToString(UnitNo).Trim() == "1")
             {
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
                 {
                     MessageBox.Show("SaveGatePassTable");
-                    return;
+                    return false;
                 }
                 else
                 {
@@ -355,10 +354,12 @@ namespace SolvoRio.SyriTia.GatePass
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
                 {
                     MessageBox.Show("SaveGatePassTable");
+                    return false;
                 }
                 else
                     Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
             }
+            return true;
         }
 
         private void SetUpdateFieldValueBRINENO()
@@ -412,7 +413,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.FA = dr["FA"].ToString().Trim();
             
             GetYardLocation(Fields_Transpt_Req.SCN, Fields_Transpt_Req.Cont_No1);
-            GetK1RegNo(Fields_Transpt_Req.SCN, Fields_Transpt_Req.Cont_No1);
+            GetK1RegNo(Maintenance_ApplClass.GetSCN_InternalNo(Fields_Transpt_Req.SCN), Fields_Transpt_Req.Cont_No1);
         }
 
         private void GetYardLocation(string mExt_SCN, string mContNo)
@@ -457,8 +458,7 @@ namespace SolvoRio.SyriTia.GatePass
 
             string K1No = "";
 
-            // This query uses the SCN exactly as passed in, and DisplayRecord passes the external
-            // SCN, unlike GetYardLocation, which converts it.
+            // This query uses the SCN exactly as passed in; DisplayRecord passes the internal SCN.
             string strSQLStm = " Select * from IMPORTITEM " +
                                " Where SCN = '" + mInt_SCN.Replace("'", "''") + "' and containerno = '" + mContNo.Replace("'", "''") + "'";
             this.TableDBAccess.GetTableRecords("IMPORTITEM", strSQLStm, ref this.TableDBDataset);
@@ -488,11 +488,10 @@ namespace SolvoRio.SyriTia.GatePass
                 // row 0 is treated as already selected.
                 if (mP[0] != rowHandle)
                 {
-                    // Rows is indexed by the stored grid row handle, which matches the table row
-                    // only while the grid is unsorted and unfiltered; the auto-filter row makes
-                    // the two diverge.
-                    DataRow OldRow = TableDBDataset.Tables[BRINENO_DBTable.Transpt_Req].Rows[mP[0]];
-                    OldRow["SELECT"] = false;
+                    // The stored handle is a grid row handle, so the grid maps it to its data row,
+                    // sorted or filtered; a handle that no longer shows a row clears nothing.
+                    DataRow OldRow = bandedGridView1.GetDataRow(mP[0]);
+                    if (OldRow != null) OldRow["SELECT"] = false;
                     mP[0] = rowHandle;
                 }
             }
@@ -584,9 +583,8 @@ namespace SolvoRio.SyriTia.GatePass
                 }
 
                 EntryMode = "NEW";
-                // SetInputFieldValue does not re-create Fields_GatePassTable. It relies on an
-                // earlier InitGatePassTableFieldsValue call, which this method makes only after a
-                // successful add.
+                // SetInputFieldValue starts from a fresh field set, so nothing of an earlier save
+                // carries over.
                 SetInputFieldValue();
 
                 if (GateControlDBClass.SaveGatePassOutTable(ref TableDBDataset, this.TableDBAccess, EntryMode,
@@ -616,7 +614,11 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 return;
             }
-            SetUpdateFieldValue();
+            EntryMode = "NEW";
+            if (!SetUpdateFieldValue())
+            {
+                return;
+            }
             // This reloads by txtDGatePassNo, which still holds the number shown from the grid
             // row, not one just issued by GetGatePassRunno.
             LoadTableGatePass();
@@ -625,8 +627,7 @@ namespace SolvoRio.SyriTia.GatePass
                 return;
             }
 
-            // EntryMode becomes "EDIT" after the first save and stays that way. Later saves from
-            // this tab, and none from Add, pass "EDIT" to SaveGatePassOutTable.
+            // Each save passes "NEW" to SaveGatePassOutTable and "EDIT" to the request update.
             EntryMode = "EDIT";
             SetUpdateFieldValueBRINENO();
 

@@ -199,7 +199,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (Convert.ToString(txtDStatus.EditValue) == "MT")
                 {
-                    txtInSealno.Enabled = false;
+                    txtDSealno.Enabled = false;
                 }
 
                 if ((chkIsdamage.Checked == true) && (txtDamageRemark.Text == "" ))
@@ -299,6 +299,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void SetInputFieldValue()
         {
+            Fields_GatePassTable = GateControlDBClass.InitGatePassTableFieldsValue();
             Fields_GatePassTable.scn = txtInScn.Text.ToString().Trim();
             Fields_GatePassTable.containerno = txtInContainerno.Text.ToString().Trim();
             Fields_GatePassTable.pmno = txtInPmno.Text.ToString().Trim();
@@ -321,7 +322,7 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.location = txtInBlock.Text.ToString().Trim();
         }
 
-        private void SetUpdateFieldValue()
+        private bool SetUpdateFieldValue()
         {
             // UnitNo is "1" or "2" and says which container slot of the transport request the
             // focused row stands for. It decides whether a gate pass number is drawn for this
@@ -368,7 +369,7 @@ namespace SolvoRio.SyriTia.GatePass
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess,ref GateControl_DBClass._globalVar))
                 {
                     MessageBox.Show("SaveGatePassTable");
-                    return;
+                    return false;
                 }
                 else
                 {
@@ -381,14 +382,14 @@ namespace SolvoRio.SyriTia.GatePass
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
                 {
                     MessageBox.Show("SaveGatePassTable");
-                    return;
+                    return false;
                 }
                 else
                 {
                     Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
                 }
             }
-            
+            return true;
         }
 
         private void SetUpdateFieldValueBRINENO()
@@ -431,10 +432,10 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.SealNo = Convert.ToString(dr["ContainerSeal"]);
             Fields_Transpt_Req.Haulier = dr["Haulier"].ToString();
             Fields_Transpt_Req.FA = dr["Forward_Agent"].ToString().Trim();
-            // Both lookups receive the SCN exactly as read from the request row. GetYardLocation
-            // converts it to the internal SCN itself.
+            // GetYardLocation receives the SCN as read from the request row and converts it to the
+            // internal SCN itself; the import item is looked up by the internal SCN.
             GetYardLocation(Fields_Transpt_Req.SCN, Fields_Transpt_Req.Cont_No1);
-            GetK4RegNo(Fields_Transpt_Req.SCN, Fields_Transpt_Req.Cont_No1);
+            GetK4RegNo(SyriTia.Maintenance_BaseClass.Maintenance_ApplClass.GetSCN_InternalNo(Fields_Transpt_Req.SCN), Fields_Transpt_Req.Cont_No1);
         }
 
         private void GetYardLocation(string mExt_SCN, string mContNo)
@@ -502,8 +503,9 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (mP[0] != dr)
                 {
-                    System.Data.DataRow dr1 = TableDBDataset.Tables[BRINENO_DBTable.Transpt_Req].Rows[(mP[0])];
-                    dr1["SELECT"] = false;
+                    // The grid maps the stored handle to its data row, sorted or filtered.
+                    System.Data.DataRow dr1 = bandedGridView1.GetDataRow(mP[0]);
+                    if (dr1 != null) dr1["SELECT"] = false;
                     mP[0] = dr;
 
                 }
@@ -515,11 +517,11 @@ namespace SolvoRio.SyriTia.GatePass
             }
             System.Data.DataRow dr2 = bandedGridView1.GetDataRow(dr);
 
-            // The ticket number of the ticked row is kept for the save path.
-            ticketNo = dr2["TicketNo"].ToString();
-
             if (dr2 == null)
                 return;
+
+            // The ticket number of the ticked row is kept for the save path.
+            ticketNo = dr2["TicketNo"].ToString();
 
             DisplayRecord(dr2);
 
@@ -622,7 +624,11 @@ namespace SolvoRio.SyriTia.GatePass
             }
 
             EntryMode = "NEW";
-            SetUpdateFieldValue();
+            // A run number that cannot be drawn stops the save before anything is written.
+            if (!SetUpdateFieldValue())
+            {
+                return;
+            }
                         
             // This reloads today's unchecked OUT gate passes into TableDBDataset, which
             // SaveGatePassOutTable receives by reference. It runs after the field values are set

@@ -244,13 +244,12 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
 
         public static class ImportItem
         {
-            // The forms read IMPORTITEM by the request's (external) SCN and pass the internal one here.
+            // IMPORTITEM holds the internal SCN, which the forms pass here.
             public static bool UpdateRec(string containerNo, string scn, string cycleNo, string outwardNo, DBMethods db)
             {
                 return Run("UpdateImportItem", false, () =>
                     Exec(db, "UPDATE importitem SET cycleno = @cycleno, outwardno = @outwardno " +
-                             "WHERE containerno = @containerno AND (scn = @scn OR scn IN " +
-                             "(SELECT scn FROM master_scn WHERE internal_scn = @scn))",
+                             "WHERE containerno = @containerno AND scn = @scn",
                          "@cycleno", cycleNo, "@outwardno", outwardNo, "@containerno", containerNo, "@scn", scn));
             }
         }

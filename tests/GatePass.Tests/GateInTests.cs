@@ -69,6 +69,22 @@ namespace GatePass.Tests
                 Assert.Equal(count + 2, Db.Row("select ttlctn from " + header + " where scn = 'SCNGI'")["ttlctn"]);
         }
 
+        [Fact]
+        public void GateIn_Save_WithoutRunNumber_WritesNothing()
+        {
+            Seed("TGI7", "TSTU2000088");
+            Ui.Run(() =>
+            {
+                Form form = Ui.Show(new GateInListing_Form());
+                Ui.Tick(form, "TSTU2000088");
+                Db.Exec("alter function udf_getgatepassrunno() rename to udf_getgatepassrunno_off");
+                try { Assert.Equal("SaveGatePassTable", Ui.Click(form, "btnSave").Last()); }
+                finally { Db.Exec("alter function udf_getgatepassrunno_off() rename to udf_getgatepassrunno"); }
+                form.Close();
+            });
+            Assert.Null(Db.Row("select * from gatepass where containerno = 'TSTU2000088'"));
+        }
+
         [Theory]
         [InlineData(0, "Seal no is required.")]
         [InlineData(1, "Damage Remark cannot be blank.")]

@@ -27,7 +27,7 @@ namespace GatePass.Tests
                     Db.Exec("delete from " + table + " where containerno = @p0", cont);
                 string cycle = "C" + cont.Substring(4);
                 Db.Exec("insert into locationcy values ('IO1', @p0, 'B01', 'CT')", cont);
-                Db.Exec("insert into importitem values ('SCNO1', @p0, 'BL9', @p1, @p2, null, null)", cont, "K1" + cont, "K4" + cont);
+                Db.Exec("insert into importitem values ('IO1', @p0, 'BL9', @p1, @p2, null, null)", cont, "K1" + cont, "K4" + cont);
                 Db.Exec("insert into storage values (@p0, 'IO1', @p1, @p2, null, 'CT', null)", cont, cycle, DateTime.Now.AddDays(-5));
                 Db.Exec("insert into cycle values (@p1, @p0, @p2, 'IO1', null, null)", cont, cycle, false);
                 Db.Exec("insert into contcurrentcy values (@p0, @p1, 'IO1', 'AG01', 'B01', @p2)", cont, cycle, DateTime.Now.AddDays(-5));
@@ -86,8 +86,10 @@ namespace GatePass.Tests
                 Ui.Tick(form, Cont1);
                 Assert.Equal("GPTOUT92", Ui.Get<TextEdit>(form, "txtDGatePassNo").Text);
                 Assert.Equal("K1" + Cont1, Ui.Get<TextEdit>(form, "txtK4RegNo").Text);
+                Ui.Get<LookUpEdit>(form, "txtDStatus").EditValue = "MT";
                 Assert.Equal(" Saved Successfully!", Click(form, "btnSave"));
                 Assert.DoesNotContain(Cont1, Ui.Listed(form));
+                Assert.Equal((false, true), (Ui.Get<TextEdit>(form, "txtDSealno").Enabled, Ui.Get<TextEdit>(form, "txtInSealno").Enabled));
             });
             string passNo = Db.Row("select gatepassno from transpt_req where ticketno = 'TOUT92'")[0].ToString();
             Assert.Equal(true, Db.Row("select checkedin from gatepass where gatepassno = @p0", passNo)[0]);
@@ -118,6 +120,24 @@ namespace GatePass.Tests
         [Theory]
         [InlineData("GateOutListing_Form")]
         [InlineData("GateOutListing")]
+        public void Save_WithoutRunNumber_WritesNothing(string name)
+        {
+            SeedYard("TOUT96");
+            if (name == "GateOutListing") Pending("TOUT96");
+            With(name, form =>
+            {
+                Ui.Tick(form, Cont1);
+                Db.Exec("alter function udf_getgatepassrunno() rename to udf_getgatepassrunno_off");
+                try { Assert.EndsWith("|SaveGatePassTable", Click(form, "btnSave")); }
+                finally { Db.Exec("alter function udf_getgatepassrunno_off() rename to udf_getgatepassrunno"); }
+            });
+            Assert.Null(Db.Row("select * from transpt_req where ticketno = 'TOUT96' and checkedin = @p0", true));
+            Assert.Null(Db.Row("select * from outward where containerno = @p0", Cont1));
+        }
+
+        [Theory]
+        [InlineData("GateOutListing_Form")]
+        [InlineData("GateOutListing")]
         public void AddByHand_SavesGateOutPass(string name)
         {
             SeedYard("TOUT94");
@@ -132,6 +152,9 @@ namespace GatePass.Tests
                 Type(form, "txtInContainerno", Cont3);
                 Assert.Equal("Successfully Added!", Click(form, "btnAddSave"));
                 Assert.Equal("", Ui.Get<TextEdit>(form, "txtInContainerno").Text);
+                Type(form, "txtInContainerno", Cont3);
+                Assert.Equal("Seal no is required.", Click(form, "btnAddSave"));
+                Assert.True(Ui.Get<TextEdit>(form, "txtInSealno").Enabled);
             });
             DataRow pass = Db.Row("select * from gatepass where containerno = @p0", Cont3);
             Assert.Equal(new object[] { "Lim", 20, "MT", "HL01", true }, new[] { pass["driver"], pass["size"], pass["contstatus"], pass["haulier"], pass["checkedin"] });
