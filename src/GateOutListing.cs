@@ -501,6 +501,8 @@ namespace SolvoRio.SyriTia.GatePass
             }
 
             DataRow dr = bandedGridView1.GetDataRow(rowHandle);
+            if (dr == null)
+                return;
             DisplayRecord(dr);
             UploadFieldsToControl();
             EnableControl(true);
