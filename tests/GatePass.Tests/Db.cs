@@ -49,6 +49,16 @@ namespace GatePass.Tests
         }
 
         /// <summary>
+        /// Runs act while the gate pass number function is away, as when no number can be drawn.
+        /// </summary>
+        public static void WithoutRunNumber(Action act)
+        {
+            Exec("alter function udf_getgatepassrunno() rename to udf_getgatepassrunno_off");
+            try { act(); }
+            finally { Exec("alter function udf_getgatepassrunno_off() rename to udf_getgatepassrunno"); }
+        }
+
+        /// <summary>
         /// A gate-in or gate-out transport request submitted for today, with one or two containers.
         /// </summary>
         public static void Request(string ticket, string gateType, string cont1, string cont2 = "", string scn = "SCN001")

@@ -77,9 +77,7 @@ namespace GatePass.Tests
             {
                 Form form = Ui.Show(new GateInListing_Form());
                 Ui.Tick(form, "TSTU2000088");
-                Db.Exec("alter function udf_getgatepassrunno() rename to udf_getgatepassrunno_off");
-                try { Assert.Equal("SaveGatePassTable", Ui.Click(form, "btnSave").Last()); }
-                finally { Db.Exec("alter function udf_getgatepassrunno_off() rename to udf_getgatepassrunno"); }
+                Db.WithoutRunNumber(() => Assert.Equal("SaveGatePassTable", Ui.Click(form, "btnSave").Last()));
                 form.Close();
             });
             Assert.Null(Db.Row("select * from gatepass where containerno = 'TSTU2000088'"));

@@ -127,9 +127,7 @@ namespace GatePass.Tests
             With(name, form =>
             {
                 Ui.Tick(form, Cont1);
-                Db.Exec("alter function udf_getgatepassrunno() rename to udf_getgatepassrunno_off");
-                try { Assert.EndsWith("|SaveGatePassTable", Click(form, "btnSave")); }
-                finally { Db.Exec("alter function udf_getgatepassrunno_off() rename to udf_getgatepassrunno"); }
+                Db.WithoutRunNumber(() => Assert.EndsWith("|SaveGatePassTable", Click(form, "btnSave")));
             });
             Assert.Null(Db.Row("select * from transpt_req where ticketno = 'TOUT96' and checkedin = @p0", true));
             Assert.Null(Db.Row("select * from outward where containerno = @p0", Cont1));
