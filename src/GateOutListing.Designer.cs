@@ -1601,7 +1601,7 @@ namespace SolvoRio.SyriTia.GatePass
 			this.Name = "GateOutListing";
 			this.Tag = "GateOut";
 			this.Text = "Gate Out";
-			this.Load += new System.EventHandler(this.GateInListing_Form_Load);
+			this.Load += new System.EventHandler(this.GateOutListing_Load);
 			((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
 			this.groupControl1.ResumeLayout(false);
 			this.groupControl1.PerformLayout();

@@ -52,7 +52,7 @@ namespace SolvoRio.SyriTia.GatePass
             }
         }
 
-        private void GateInListing_Form_Load(object sender, System.EventArgs e)
+        private void GateOutListing_Load(object sender, System.EventArgs e)
         {
             LoadLookupEditor();
             LoadTable();

@@ -1580,7 +1580,7 @@ namespace SolvoRio.SyriTia.GatePass
             this.Name = "GateOutListing_Form";
             this.Tag = "GateOut";
             this.Text = "Gate Out";
-            this.Load += new System.EventHandler(this.GateInListing_Form_Load);
+            this.Load += new System.EventHandler(this.GateOutListing_Form_Load);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);
             this.groupControl1.PerformLayout();

@@ -60,7 +60,7 @@ namespace SolvoRio.SyriTia.GatePass
         /// Lookups are bound before the grid loads. The detail fields are then locked until a row
         /// is ticked.
         /// </summary>
-        private void GateInListing_Form_Load(object sender, EventArgs e)
+        private void GateOutListing_Form_Load(object sender, EventArgs e)
         {
             LoadLookupEditor();
 
