@@ -423,7 +423,7 @@ namespace SolvoRio.SyriTia.GatePass
                 MyCoprarInfo = CoprarDBClass.InitFields();
                 // The selection marker is reset to row 0 before the list is reloaded.
                 this.mP[0] = 0;
-                this.UpitControl();
+                this.InitDetailControl();
                 Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
                 int num = (int)System.Windows.Forms.MessageBox.Show("Saved Successfully!", "Update");
                 this.LoadTable();

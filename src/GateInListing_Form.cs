@@ -406,7 +406,7 @@ namespace SolvoRio.SyriTia.GatePass
         }
 
         //----------------------------------------------------
-        private void UpitControl()
+        private void InitDetailControl()
         {
             // Clears the detail panel. The gross weight unit goes back to the first list entry
             // instead of staying empty.

@@ -132,7 +132,7 @@ namespace SolvoRio.SyriTia.GatePass
             txtInBlock.Text = "";
         }
 
-        private void UpitControl()
+        private void InitDetailControl()
         {
             txtDSCN.Text = "";
             txtDContainerno.Text = "";  
@@ -652,7 +652,7 @@ namespace SolvoRio.SyriTia.GatePass
                     // This resets the remembered selection to row 0 because LoadTable rebinds the
                     // grid and the old handle no longer applies.
                     mP[0] = 0;
-                    UpitControl();
+                    InitDetailControl();
                     Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
                     LoadTable();
                 }

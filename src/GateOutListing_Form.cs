@@ -163,7 +163,7 @@ namespace SolvoRio.SyriTia.GatePass
             txtInBlock.Text ="";
         }
 
-        private void UpitControl()
+        private void InitDetailControl()
         {
             txtDSCN.Text = "";
             txtDContainerno.Text = "";
@@ -663,7 +663,7 @@ namespace SolvoRio.SyriTia.GatePass
                 // selection.
                 mP[0] = 0;
 
-                UpitControl();
+                InitDetailControl();
                 Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
                 LoadTable();
             }
