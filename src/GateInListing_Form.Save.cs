@@ -56,7 +56,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         private bool SetUpdateFieldValue()
         {
-            object obj = this.bandedGridView1.GetRowCellValue(this.bandedGridView1.FocusedRowHandle, "UnitNo");
+            object UnitNo = this.bandedGridView1.GetRowCellValue(this.bandedGridView1.FocusedRowHandle, "UnitNo");
             // The screen shows the external SCN, but the gate pass stores the internal SCN from
             // master_scn.
             Maintenance_BaseClass.master_scn masterScn = Maintenance_BaseClass.Maintenance_ApplClass.GetSCN_Info(this.txtDSCN.Text.ToString().Trim());
@@ -112,7 +112,7 @@ namespace SolvoRio.SyriTia.GatePass
             gatepass = "";
             // Only UnitNo "1" or "2" draws a new gate pass running number. Any other value saves
             // the pass with no number here.
-            if (System.Convert.ToString(obj).Trim() == "1")
+            if (System.Convert.ToString(UnitNo).Trim() == "1")
             {
                 // If no running number can be drawn, the method returns false before mode is set,
                 // and btnSave_Click saves nothing.
@@ -127,7 +127,7 @@ namespace SolvoRio.SyriTia.GatePass
                 GateControl_DBClass._globalVar = gatepass;
                 this.Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
             }
-            if (System.Convert.ToString(obj).Trim() == "2")
+            if (System.Convert.ToString(UnitNo).Trim() == "2")
             {
                 if (!GateControlDBClass.GetGatePassRunno(this.TableDBAccess, ref gatepass))
                 {
@@ -148,16 +148,16 @@ namespace SolvoRio.SyriTia.GatePass
         /// </summary>
         private void SetUpdateFieldValueBRINENO()
         {
-            object obj = this.bandedGridView1.GetRowCellValue(this.bandedGridView1.FocusedRowHandle, "UnitNo");
+            object UnitNo = this.bandedGridView1.GetRowCellValue(this.bandedGridView1.FocusedRowHandle, "UnitNo");
             this.Fields_Transpt_Req.checkinOn = System.DateTime.Now;
       this.Fields_Transpt_Req.checkedin = true;
       this.Fields_Transpt_Req.UpdateDate = System.DateTime.Now;
-            this.Fields_Transpt_Req.unit_no = System.Convert.ToString(obj).Trim();
+            this.Fields_Transpt_Req.unit_no = System.Convert.ToString(UnitNo).Trim();
       // Unit 1 writes the shared gate pass number to gatepassno and unit 2 writes it to
       // gatepassno2. Any other unit number leaves both unchanged.
-      if (System.Convert.ToString(obj).Trim() == "1")
+      if (System.Convert.ToString(UnitNo).Trim() == "1")
        this.Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
-      if (!(System.Convert.ToString(obj).Trim() == "2"))
+      if (!(System.Convert.ToString(UnitNo).Trim() == "2"))
         return;
       this.Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._globalVar; 
     }

@@ -327,7 +327,7 @@ namespace SolvoRio.SyriTia.GatePass
             // UnitNo is "1" or "2" and says which container slot of the transport request the
             // focused row stands for. It decides whether a gate pass number is drawn for this
             // save.
-            object mgrgridview = bandedGridView1.GetRowCellValue(bandedGridView1.FocusedRowHandle, "UnitNo");
+            object UnitNo = bandedGridView1.GetRowCellValue(bandedGridView1.FocusedRowHandle, "UnitNo");
 
             Fields_GatePassTable = GateControlDBClass.InitGatePassTableFieldsValue();
             SolvoRio.SyriTia.Maintenance_BaseClass.master_scn dr = SyriTia.Maintenance_BaseClass.Maintenance_ApplClass.GetSCN_Info(txtDSCN.Text.ToString().Trim());
@@ -364,7 +364,7 @@ namespace SolvoRio.SyriTia.GatePass
             // A new gate pass number is drawn for either slot value. It lands in the shared static
             // _globalVar, which SetUpdateFieldValueBRINENO and UpdateOtherTables read afterwards.
             // For any other UnitNo the number keeps the value from InitGatePassTableFieldsValue.
-            if (Convert.ToString(mgrgridview).Trim() == "1")
+            if (Convert.ToString(UnitNo).Trim() == "1")
             {
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess,ref GateControl_DBClass._globalVar))
                 {
@@ -377,7 +377,7 @@ namespace SolvoRio.SyriTia.GatePass
                 }
             }
 
-            if (Convert.ToString(mgrgridview).Trim() == "2")
+            if (Convert.ToString(UnitNo).Trim() == "2")
             {
                 if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
                 {
@@ -397,17 +397,17 @@ namespace SolvoRio.SyriTia.GatePass
             // The same UnitNo picks the column that receives the number: slot 1 goes to
             // gatepassno, slot 2 to gatepassno2. SetUpdateFieldValue must run first so that
             // _globalVar already holds the number drawn for this save.
-            object mgrgridview = bandedGridView1.GetRowCellValue(bandedGridView1.FocusedRowHandle, "UnitNo");
+            object UnitNo = bandedGridView1.GetRowCellValue(bandedGridView1.FocusedRowHandle, "UnitNo");
 
             Fields_Transpt_Req.checkinOn = System.DateTime.Now; //Current Date and Time 
             Fields_Transpt_Req.checkedin = true;
             Fields_Transpt_Req.UpdateDate = System.DateTime.Now; //Current Date and Time 
-            Fields_Transpt_Req.unit_no = Convert.ToString(mgrgridview).Trim();
-            if (Convert.ToString(mgrgridview).Trim() == "1")
+            Fields_Transpt_Req.unit_no = Convert.ToString(UnitNo).Trim();
+            if (Convert.ToString(UnitNo).Trim() == "1")
             {
                 Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
             }
-            if (Convert.ToString(mgrgridview).Trim() == "2")
+            if (Convert.ToString(UnitNo).Trim() == "2")
             {
                 Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._globalVar;
             }
