@@ -25,7 +25,7 @@ namespace SolvoRio.SyriTia.GatePass
 		/// This static value is shared across all instances and carries the current gate pass
 		/// number into the transport request update.
 		/// </summary>
-		public static string _globalVar = "";
+		public static string _gatePassNo = "";
 
 		public GateControl_DBClass()
 		{
@@ -412,16 +412,16 @@ namespace SolvoRio.SyriTia.GatePass
                 dr["UpdatedDate"] = Fields_Transpt_Req.UpdateDate;
                 dr["checkedin"] = true;
 
-                // The gate pass number is copied from the static _globalVar into the field that
+                // The gate pass number is copied from the static _gatePassNo into the field that
                 // matches the unit number. The database write in SetTranspt_ReqCommand reads
-                // _globalVar directly.
+                // _gatePassNo directly.
                 if (Fields_Transpt_Req.unit_no == "1")
                 {
-                    Fields_Transpt_Req.gatepassno = _globalVar;
+                    Fields_Transpt_Req.gatepassno = _gatePassNo;
                 }
                 if (Fields_Transpt_Req.unit_no == "2")
                 {
-                    Fields_Transpt_Req.gatepassno2 = _globalVar;
+                    Fields_Transpt_Req.gatepassno2 = _gatePassNo;
                 }
 
                 // The request row is written to the database only in EDIT mode. In other modes the
@@ -480,7 +480,7 @@ namespace SolvoRio.SyriTia.GatePass
 
 
                     updateCmd = new SqlCommand();
-                    string gppno = _globalVar;
+                    string gppno = _gatePassNo;
 
 
                     // The unit number picks the target column: "1" writes gatepassno and "2"
@@ -500,7 +500,7 @@ namespace SolvoRio.SyriTia.GatePass
                     
 
                     SetTranspt_ReqFieldsVar(ref updateCmd);
-                    // The gate pass value comes from the shared static _globalVar, not from a row
+                    // The gate pass value comes from the shared static _gatePassNo, not from a row
                     // column. It must be set before this call, or the last value stored there is
                     // written. The value is not read from the DataRow, so it is added with a fixed
                     // value after the mapped parameters.

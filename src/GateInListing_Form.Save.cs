@@ -121,11 +121,11 @@ namespace SolvoRio.SyriTia.GatePass
                     int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
-                // The number is kept in GateControl_DBClass._globalVar so that
+                // The number is kept in GateControl_DBClass._gatePassNo so that
                 // SetUpdateFieldValueBRINENO can copy it onto the transport request. That means
                 // this method must run before it on the same save.
-                GateControl_DBClass._globalVar = gatepass;
-                this.Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                GateControl_DBClass._gatePassNo = gatepass;
+                this.Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
             }
             if (System.Convert.ToString(UnitNo).Trim() == "2")
             {
@@ -134,8 +134,8 @@ namespace SolvoRio.SyriTia.GatePass
                     int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
-                GateControl_DBClass._globalVar = gatepass;
-                this.Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                GateControl_DBClass._gatePassNo = gatepass;
+                this.Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
             }
             this.Fields_GatePassTable.mode = GateControlDBClass.GetGateInMode(Fields_Transpt_Req, this.TableDBAccess);
             return true;
@@ -156,10 +156,10 @@ namespace SolvoRio.SyriTia.GatePass
       // Unit 1 writes the shared gate pass number to gatepassno and unit 2 writes it to
       // gatepassno2. Any other unit number leaves both unchanged.
       if (System.Convert.ToString(UnitNo).Trim() == "1")
-       this.Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
+       this.Fields_Transpt_Req.gatepassno = GateControl_DBClass._gatePassNo;
       if (!(System.Convert.ToString(UnitNo).Trim() == "2"))
         return;
-      this.Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._globalVar; 
+      this.Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._gatePassNo; 
     }
 
         /// <summary>

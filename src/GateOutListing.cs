@@ -338,26 +338,26 @@ namespace SolvoRio.SyriTia.GatePass
             // nothing.
             if (Convert.ToString(UnitNo).Trim() == "1")
             {
-                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
+                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._gatePassNo))
                 {
                     MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 else
                 {
-                    Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                    Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
                 }
             }
 
             if (Convert.ToString(UnitNo).Trim() == "2")
             {
-                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
+                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._gatePassNo))
                 {
                     MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 else
-                    Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                    Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
             }
             return true;
         }
@@ -378,12 +378,12 @@ namespace SolvoRio.SyriTia.GatePass
             // the transport request is the one just stored in the gate pass record.
             if (Convert.ToString(UnitNo).Trim() == "1")
             {
-                Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
+                Fields_Transpt_Req.gatepassno = GateControl_DBClass._gatePassNo;
             }
 
             if (Convert.ToString(UnitNo).Trim() == "2")
             {
-                Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._globalVar;
+                Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._gatePassNo;
             }
         }
 
@@ -404,10 +404,10 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.Cont_Status1 = Convert.ToString(dr["ContStatus"]);
             Fields_Transpt_Req.TicketNo = dr["TicketNo"].ToString();
 
-            // The gate pass number is kept in the shared static GateControl_DBClass._globalVar
+            // The gate pass number is kept in the shared static GateControl_DBClass._gatePassNo
             // rather than in this form's fields. SetUpdateFieldValue, SetUpdateFieldValueBRINENO
             // and UpdateOtherTables all read it after this point, so this must run before a save.
-            GateControl_DBClass._globalVar = dr["gatepassno"].ToString().Trim();
+            GateControl_DBClass._gatePassNo = dr["gatepassno"].ToString().Trim();
             Fields_Transpt_Req.SealNo = Convert.ToString(dr["sealno"]);
             Fields_Transpt_Req.Haulier = dr["Haulier"].ToString();
             Fields_Transpt_Req.FA = dr["FA"].ToString().Trim();
@@ -550,7 +550,7 @@ namespace SolvoRio.SyriTia.GatePass
             txtDContAgent.EditValue = Fields_Transpt_Req.containeragent.Trim();
             txtDHaulier.EditValue = Fields_Transpt_Req.Haulier.Trim();
             txtDBlock.Text = Fields_Transpt_Req.PlanLoc;
-            txtDGatePassNo.Text = GateControl_DBClass._globalVar;
+            txtDGatePassNo.Text = GateControl_DBClass._gatePassNo;
             // The check digit is the last character of the container number, e.g. "ABCD1234567"
             // gives "7". An empty number makes Substring throw here, unlike the TextChanged
             // handlers, which guard against it.
@@ -900,7 +900,7 @@ namespace SolvoRio.SyriTia.GatePass
             inputFieldValues.shipAgent    = Fields_GatePassTable.contagent;
             inputFieldValues.cylocation   = Fields_GatePassTable.location;
             inputFieldValues.contAgent    = Fields_GatePassTable.contagent;
-            inputFieldValues.gatepassNo   = GateControl_DBClass._globalVar;
+            inputFieldValues.gatepassNo   = GateControl_DBClass._gatePassNo;
 
             if (!ContActivitiesEntity.SaveRec(inputFieldValues, TableDBAccess))
             {

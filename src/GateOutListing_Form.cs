@@ -362,31 +362,31 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_GatePassTable.mode = Fields_Transpt_Req.mode;
 
             // A new gate pass number is drawn for either slot value. It lands in the shared static
-            // _globalVar, which SetUpdateFieldValueBRINENO and UpdateOtherTables read afterwards.
+            // _gatePassNo, which SetUpdateFieldValueBRINENO and UpdateOtherTables read afterwards.
             // For any other UnitNo the number keeps the value from InitGatePassTableFieldsValue.
             if (Convert.ToString(UnitNo).Trim() == "1")
             {
-                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess,ref GateControl_DBClass._globalVar))
+                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess,ref GateControl_DBClass._gatePassNo))
                 {
                     MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 else
                 {
-                    Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                    Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
                 }
             }
 
             if (Convert.ToString(UnitNo).Trim() == "2")
             {
-                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._globalVar))
+                if (!GateControlDBClass.GetGatePassRunno(TableDBAccess, ref GateControl_DBClass._gatePassNo))
                 {
                     MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 else
                 {
-                    Fields_GatePassTable.gatepassno = GateControl_DBClass._globalVar;
+                    Fields_GatePassTable.gatepassno = GateControl_DBClass._gatePassNo;
                 }
             }
             return true;
@@ -396,7 +396,7 @@ namespace SolvoRio.SyriTia.GatePass
         {
             // The same UnitNo picks the column that receives the number: slot 1 goes to
             // gatepassno, slot 2 to gatepassno2. SetUpdateFieldValue must run first so that
-            // _globalVar already holds the number drawn for this save.
+            // _gatePassNo already holds the number drawn for this save.
             object UnitNo = bandedGridView1.GetRowCellValue(bandedGridView1.FocusedRowHandle, "UnitNo");
 
             Fields_Transpt_Req.checkinOn = System.DateTime.Now; //Current Date and Time 
@@ -405,11 +405,11 @@ namespace SolvoRio.SyriTia.GatePass
             Fields_Transpt_Req.unit_no = Convert.ToString(UnitNo).Trim();
             if (Convert.ToString(UnitNo).Trim() == "1")
             {
-                Fields_Transpt_Req.gatepassno = GateControl_DBClass._globalVar;
+                Fields_Transpt_Req.gatepassno = GateControl_DBClass._gatePassNo;
             }
             if (Convert.ToString(UnitNo).Trim() == "2")
             {
-                Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._globalVar;
+                Fields_Transpt_Req.gatepassno2 = GateControl_DBClass._gatePassNo;
             }
         }
 
@@ -876,9 +876,9 @@ namespace SolvoRio.SyriTia.GatePass
             aEntityFields.shipAgent = Fields_GatePassTable.contagent;
             aEntityFields.cylocation = Fields_GatePassTable.location;
             aEntityFields.contAgent = Fields_GatePassTable.contagent;
-            // The gate pass number comes from the static _globalVar set during
+            // The gate pass number comes from the static _gatePassNo set during
             // SetUpdateFieldValue, not from Fields_GatePassTable.
-            aEntityFields.gatepassNo = GateControl_DBClass._globalVar;
+            aEntityFields.gatepassNo = GateControl_DBClass._gatePassNo;
 
             if (!aRec.SaveRec(aEntityFields, TableDBAccess))
             {

@@ -122,7 +122,7 @@ namespace GatePass.Tests
             BRINENO_Fields.Transpt_Req request = gate.InitTranspt_ReqFieldsValue();
             request.TicketNo = ticket;
             request.unit_no = unit;
-            GateControl_DBClass._globalVar = "GP4" + unit;
+            GateControl_DBClass._gatePassNo = "GP4" + unit;
 
             Assert.True(gate.Update_TrptRequest(ref ds, Db.Conn, "EDIT", request));
             DataRow row = Db.Row("select * from transpt_req where ticketno = @p0", ticket);
