@@ -284,21 +284,21 @@ namespace SolvoRio.SyriTia.GatePass
         private void repositoryItemCheckSelect_Click(object sender, System.EventArgs e)
         {
             int mCurrentRow = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
-            // mP[0] holds the handle of the row ticked last. The SELECT flag on that earlier row
+            // mTickedRow[0] holds the handle of the row ticked last. The SELECT flag on that earlier row
             // is cleared, so only one request is selected at a time; the grid maps the handle to
             // its data row, sorted or filtered.
-            if (mP.Length > 0)
+            if (mTickedRow.Length > 0)
             {
-                if(mP[0]!=mCurrentRow)
+                if(mTickedRow[0]!=mCurrentRow)
                 {
-                    DataRow mPrevRow = bandedGridView1.GetDataRow(mP[0]);
+                    DataRow mPrevRow = bandedGridView1.GetDataRow(mTickedRow[0]);
                     if (mPrevRow != null) mPrevRow["SELECT"] = false;                     
-                    mP[0] = mCurrentRow;
+                    mTickedRow[0] = mCurrentRow;
                 }
             }
             else
             {
-                mP[0] = mCurrentRow;
+                mTickedRow[0] = mCurrentRow;
             }
 
             DataRow dr = bandedGridView1.GetDataRow(mCurrentRow);
@@ -422,7 +422,7 @@ namespace SolvoRio.SyriTia.GatePass
                 
                 MyCoprarInfo = CoprarDBClass.InitFields();
                 // The selection marker is reset to row 0 before the list is reloaded.
-                this.mP[0] = 0;
+                this.mTickedRow[0] = 0;
                 this.InitDetailControl();
                 Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
                 int num = (int)System.Windows.Forms.MessageBox.Show("Saved Successfully!", "Update");

@@ -50,7 +50,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         string ticketNo = "";
         string EntryMode = "NEW";
-        public int[] mP = new int[1];
+        public int[] mTickedRow = new int[1];
 
         private System.ComponentModel.IContainer components = null;
 

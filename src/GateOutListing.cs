@@ -32,7 +32,7 @@ namespace SolvoRio.SyriTia.GatePass
         private BRINENO_Fields.Transpt_Req Fields_Transpt_Req;
         string ticketNo = "";
         string EntryMode ="NEW";
-        public int[] mP = new int[1];
+        public int[] mTickedRow = new int[1];
         
         public GateOutListing()
         {
@@ -479,25 +479,25 @@ namespace SolvoRio.SyriTia.GatePass
         {
 
             int rowHandle = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
-            // mP is created with one element and is never resized, so the else branch does not
+            // mTickedRow is created with one element and is never resized, so the else branch does not
             // run.
-            if (mP.Length > 0)
+            if (mTickedRow.Length > 0)
             {
-                // mP[0] holds the handle of the last picked row so its SELECT box can be cleared
+                // mTickedRow[0] holds the handle of the last picked row so its SELECT box can be cleared
                 // when another row is picked, keeping at most one row ticked. It starts at 0, so
                 // row 0 is treated as already selected.
-                if (mP[0] != rowHandle)
+                if (mTickedRow[0] != rowHandle)
                 {
                     // The stored handle is a grid row handle, so the grid maps it to its data row,
                     // sorted or filtered; a handle that no longer shows a row clears nothing.
-                    DataRow OldRow = bandedGridView1.GetDataRow(mP[0]);
+                    DataRow OldRow = bandedGridView1.GetDataRow(mTickedRow[0]);
                     if (OldRow != null) OldRow["SELECT"] = false;
-                    mP[0] = rowHandle;
+                    mTickedRow[0] = rowHandle;
                 }
             }
             else
             {
-                mP[0] = rowHandle;
+                mTickedRow[0] = rowHandle;
             }
 
             DataRow dr = bandedGridView1.GetDataRow(rowHandle);
@@ -651,7 +651,7 @@ namespace SolvoRio.SyriTia.GatePass
                                                     "Update");
                     // This resets the remembered selection to row 0 because LoadTable rebinds the
                     // grid and the old handle no longer applies.
-                    mP[0] = 0;
+                    mTickedRow[0] = 0;
                     InitDetailControl();
                     Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
                     LoadTable();

@@ -20,7 +20,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         string ticketNo = "";
         string EntryMode = "NEW";
-        public int[] mP = new int[1];
+        public int[] mTickedRow = new int[1];
 
         private System.Linq.IQueryable contTypeList;
         private System.Linq.IQueryable contStatusList;
@@ -495,27 +495,27 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void repositoryItemCheckSelect_Click(object sender, EventArgs e)
         {
-            int dr = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int rowHandle = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
 
-            // mP[0] holds the handle of the row ticked last. Ticking a different row clears SELECT
+            // mTickedRow[0] holds the handle of the row ticked last. Ticking a different row clears SELECT
             // on the earlier one, so at most one request stays selected.
-            if (mP.Length > 0)
+            if (mTickedRow.Length > 0)
             {
-                if (mP[0] != dr)
+                if (mTickedRow[0] != rowHandle)
                 {
                     // The grid maps the stored handle to its data row, sorted or filtered.
-                    System.Data.DataRow dr1 = bandedGridView1.GetDataRow(mP[0]);
+                    System.Data.DataRow dr1 = bandedGridView1.GetDataRow(mTickedRow[0]);
                     if (dr1 != null) dr1["SELECT"] = false;
-                    mP[0] = dr;
+                    mTickedRow[0] = rowHandle;
 
                 }
 
             }
             else
             {
-                mP[0] = dr;
+                mTickedRow[0] = rowHandle;
             }
-            System.Data.DataRow dr2 = bandedGridView1.GetDataRow(dr);
+            System.Data.DataRow dr2 = bandedGridView1.GetDataRow(rowHandle);
 
             if (dr2 == null)
                 return;
@@ -661,7 +661,7 @@ namespace SolvoRio.SyriTia.GatePass
                 MessageBox.Show(" Saved Successfully!", "Update");
                 // This clears the remembered ticked row, since the reloaded grid starts with no
                 // selection.
-                mP[0] = 0;
+                mTickedRow[0] = 0;
 
                 InitDetailControl();
                 Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
