@@ -67,17 +67,17 @@ namespace SolvoRio.SyriTia.GatePass
             alpha["0"] = 0;
 
             // 2^n (n = 0, 1, ... , 9)
-            Dictionary<string, short> keManil = new Dictionary<string, short>();
-            keManil["1"] = 1;
-            keManil["2"] = 2;
-            keManil["3"] = 4;
-            keManil["4"] = 8;
-            keManil["5"] = 16;
-            keManil["6"] = 32;
-            keManil["7"] = 64;
-            keManil["8"] = 128;
-            keManil["9"] = 256;
-            keManil["0"] = 512;
+            Dictionary<string, short> weight = new Dictionary<string, short>();
+            weight["1"] = 1;
+            weight["2"] = 2;
+            weight["3"] = 4;
+            weight["4"] = 8;
+            weight["5"] = 16;
+            weight["6"] = 32;
+            weight["7"] = 64;
+            weight["8"] = 128;
+            weight["9"] = 256;
+            weight["0"] = 512;
 
             int iCount = 0;
             int iSubTotal = 0;
@@ -85,15 +85,15 @@ namespace SolvoRio.SyriTia.GatePass
             int iKeyValue = 0;           
             string strCheckValue;
 
-            foreach (char Str in CodeToCheck)
+            foreach (char ch in CodeToCheck)
             {
                 // Positions 1 to 9 use weights 2^0 to 2^8. The tenth character wraps iCount to 0,
                 // takes weight 512 and stops the loop, so the check digit itself is never summed.
                 iCount++;
                 if (iCount == 10) 
                     iCount = 0;
-                iKeyValue = keManil[Convert.ToString(iCount)];
-                iCheckValue = alpha[Convert.ToString(Str)];
+                iKeyValue = weight[Convert.ToString(iCount)];
+                iCheckValue = alpha[Convert.ToString(ch)];
                 iSubTotal += iCheckValue * iKeyValue;
 
                 if(iCount == 0) 
@@ -101,13 +101,13 @@ namespace SolvoRio.SyriTia.GatePass
                
             }
 
-            int q3;
-            q3 = (iSubTotal) / 11;
-            int q4;
-            q4 = q3 * 11;
+            int quotient;
+            quotient = (iSubTotal) / 11;
+            int multipleOf11;
+            multipleOf11 = quotient * 11;
             // The check digit is the sum mod 11, for example 6099 - 554*11 = 5. A remainder of 10
             // gives "10", which never equals one character, so such codes are rejected.
-            strCheckValue = Convert.ToString(iSubTotal - q4);
+            strCheckValue = Convert.ToString(iSubTotal - multipleOf11);
 
             if (CodeToCheck.Substring(10, 1) != strCheckValue)
                 return false;
