@@ -155,9 +155,7 @@ namespace SolvoRio.SyriTia.GatePass
 
             txtDContAgent.Text = Fields_GatePassTable.contagent.Trim(); // Container Agent
             txtDamageRemark.Text = Fields_GatePassTable.damageremark.Trim(); // Damage Remark
-            // Convert.ToBoolean on a string accepts only "True" or "False" in any case; any other
-            // text, including an empty string, throws a FormatException.
-            chkIsdamage.Checked = Convert.ToBoolean(Fields_GatePassTable.isdg.ToString().Trim()); // Damage if checked/unchecked
+            chkIsdamage.Checked = Fields_GatePassTable.isdg; // Damage if checked/unchecked
             txtDStatus.Text = Fields_GatePassTable.status.Trim(); // Container Status if Empty or Laden
             txtTicketNo.Text = Fields_GatePassTable.TicketNo.Trim(); // Ticket Number
             txtgatepassno.Text = Fields_GatePassTable.gatepassno.Trim(); // GatepassNo

@@ -164,9 +164,7 @@ namespace SolvoRio.SyriTia.GatePass
             txtDOperator.Text = Fields_GatePassTable.boxoperator.Trim();
             txtDContAgent.Text = Fields_GatePassTable.contagent.Trim();
             txtDamageRemark.Text = Fields_GatePassTable.damageremark.Trim();
-            // isdg is turned into text and parsed. Only "True" or "False", in any case and with
-            // surrounding spaces, parse. Any other text, such as "1", throws a FormatException.
-            chkIsdamage.Checked = Convert.ToBoolean(Fields_GatePassTable.isdg.ToString().Trim());
+            chkIsdamage.Checked = Fields_GatePassTable.isdg;
 
 
             txtDStatus.Text = Fields_GatePassTable.status.Trim();

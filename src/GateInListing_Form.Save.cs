@@ -118,7 +118,7 @@ namespace SolvoRio.SyriTia.GatePass
                 // and btnSave_Click saves nothing.
                 if (!GateControlDBClass.GetGatePassRunno(this.TableDBAccess, ref gatepass))
                 {
-                    int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
+                    System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 // The number is kept in GateControl_DBClass._gatePassNo so that
@@ -131,7 +131,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 if (!GateControlDBClass.GetGatePassRunno(this.TableDBAccess, ref gatepass))
                 {
-                    int num = (int)System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
+                    System.Windows.Forms.MessageBox.Show("SaveGatePassTable");
                     return false;
                 }
                 GateControl_DBClass._gatePassNo = gatepass;
@@ -264,13 +264,13 @@ namespace SolvoRio.SyriTia.GatePass
       if (this.txtDBlock.Text.ToString() != "")
       {
         // These values are written back into the grid's data row, not only into the fields.
-        dr["block"] = (object) this.txtDBlock.Text.Substring(0, 1);
-        dr["bay"] = (object) this.txtDBlock.Text.Substring(1, 2).ToString().Trim();
-        dr["row"] = (object) this.txtDBlock.Text.Substring(3, 2).ToString().Trim();
+        dr["block"] = this.txtDBlock.Text.Substring(0, 1);
+        dr["bay"] = this.txtDBlock.Text.Substring(1, 2).ToString().Trim();
+        dr["row"] = this.txtDBlock.Text.Substring(3, 2).ToString().Trim();
       }
       // The container agent is taken from the sender of the booking header that matches both SCN
       // and booking number. It stays unchanged when no such header exists.
-      Export_BaseClass.IFTMBChdr IFTMBChdr = Export_BaseClass.Export_ApplClass.FindUnique<Export_BaseClass.IFTMBChdr>((Func<Export_BaseClass.IFTMBChdr, bool>) (Fields => Fields.scn == this.Fields_Transpt_Req.SCN && Fields.refno == this.Fields_Transpt_Req.Book_Ref_No));
+      Export_BaseClass.IFTMBChdr IFTMBChdr = Export_BaseClass.Export_ApplClass.FindUnique<Export_BaseClass.IFTMBChdr>(Fields => Fields.scn == this.Fields_Transpt_Req.SCN && Fields.refno == this.Fields_Transpt_Req.Book_Ref_No);
       if (IFTMBChdr != null)
         this.Fields_Transpt_Req.containeragent = IFTMBChdr.sender.ToString();
       DataSet mRecordSet = new DataSet();
@@ -283,7 +283,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void repositoryItemCheckSelect_Click(object sender, System.EventArgs e)
         {
-            int mCurrentRow = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int mCurrentRow = bandedGridView1.FocusedRowHandle;
             // mTickedRow[0] holds the handle of the row ticked last. The SELECT flag on that earlier row
             // is cleared, so only one request is selected at a time; the grid maps the handle to
             // its data row, sorted or filtered.
@@ -316,28 +316,28 @@ namespace SolvoRio.SyriTia.GatePass
             if (this.Fields_Transpt_Req.SCN != "")
                 this.txtDSCN.Text = Convert.ToString(this.Fields_Transpt_Req.SCN);
             if (this.Fields_Transpt_Req.Cont_No1_Size != "")
-                this.txtDSize.EditValue = (object)Convert.ToInt32(this.Fields_Transpt_Req.Cont_No1_Size);
+                this.txtDSize.EditValue = Convert.ToInt32(this.Fields_Transpt_Req.Cont_No1_Size);
             if (this.Fields_Transpt_Req.Cont_type1 != "")
-                this.txtDType.EditValue = (object)this.Fields_Transpt_Req.Cont_type1;
+                this.txtDType.EditValue = this.Fields_Transpt_Req.Cont_type1;
             if (this.Fields_Transpt_Req.Cont_Status1 != "")
-                this.txtDStatus.EditValue =(object) this.Fields_Transpt_Req.Cont_Status1;
+                this.txtDStatus.EditValue = this.Fields_Transpt_Req.Cont_Status1;
             if (this.Fields_Transpt_Req.Haulier != "")
-                this.txtDHaulier.EditValue = (object)this.Fields_Transpt_Req.Haulier.Trim();
+                this.txtDHaulier.EditValue = this.Fields_Transpt_Req.Haulier.Trim();
             this.txtDSCN.Text = this.Fields_Transpt_Req.SCN.Trim();
-            this.txtDSize.EditValue = (object)this.Fields_Transpt_Req.Cont_No1_Size.Trim();
-            this.txtDContainerno.EditValue = (object)this.Fields_Transpt_Req.Cont_No1.Trim();
+            this.txtDSize.EditValue = this.Fields_Transpt_Req.Cont_No1_Size.Trim();
+            this.txtDContainerno.EditValue = this.Fields_Transpt_Req.Cont_No1.Trim();
             this.txtDNric.Text = this.Fields_Transpt_Req.NRIC.Trim();
             this.txtDDriver.Text = this.Fields_Transpt_Req.Driver_Name.Trim();
             this.txtDPmno.Text = this.Fields_Transpt_Req.PM_No.Trim();
             this.dtpDETA.DateTime = this.Fields_Transpt_Req.Cont_ETA_Date;
             this.contDETATime.Time = this.Fields_Transpt_Req.Cont_ETA_Time;
-            this.txtDType.EditValue =(object) this.Fields_Transpt_Req.Cont_type1.Trim();
+            this.txtDType.EditValue = this.Fields_Transpt_Req.Cont_type1.Trim();
             this.txtDBookRefNo.Text = this.Fields_Transpt_Req.Book_Ref_No.Trim();
             this.txtTicketNo.Text = this.Fields_Transpt_Req.TicketNo.Trim();
             this.txtDSealno.Text = this.Fields_Transpt_Req.SealNo.Trim();
-            this.txtDOperator.EditValue =(object) this.Fields_Transpt_Req.boxoperator.Trim();
-      this.txtDContAgent.EditValue = (object) this.Fields_Transpt_Req.containeragent.Trim();
-            this.txtDHaulier.EditValue = (object)this.Fields_Transpt_Req.Haulier.Trim();
+            this.txtDOperator.EditValue = this.Fields_Transpt_Req.boxoperator.Trim();
+      this.txtDContAgent.EditValue = this.Fields_Transpt_Req.containeragent.Trim();
+            this.txtDHaulier.EditValue = this.Fields_Transpt_Req.Haulier.Trim();
       // The check digit shown is the last character of the container number, so Cont_No1 must not
       // be empty here.
       this.txtDCheckDigit.Text = Convert.ToString(this.Fields_Transpt_Req.Cont_No1.Substring(this.Fields_Transpt_Req.Cont_No1.Length - 1, 1));
@@ -425,7 +425,7 @@ namespace SolvoRio.SyriTia.GatePass
                 this.mTickedRow[0] = 0;
                 this.InitDetailControl();
                 Fields_Transpt_Req = KPCDBClass.InitTranspt_ReqFieldsValue();
-                int num = (int)System.Windows.Forms.MessageBox.Show("Saved Successfully!", "Update");
+                System.Windows.Forms.MessageBox.Show("Saved Successfully!", "Update");
                 this.LoadTable();
             }
             else

@@ -478,7 +478,7 @@ namespace SolvoRio.SyriTia.GatePass
         private void repositoryItemCheckSelect_Click(object sender, EventArgs e)
         {
 
-            int rowHandle = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int rowHandle = bandedGridView1.FocusedRowHandle;
             // mTickedRow is created with one element and is never resized, so the else branch does not
             // run.
             if (mTickedRow.Length > 0)

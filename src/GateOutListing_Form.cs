@@ -495,7 +495,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void repositoryItemCheckSelect_Click(object sender, EventArgs e)
         {
-            int rowHandle = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int rowHandle = bandedGridView1.FocusedRowHandle;
 
             // mTickedRow[0] holds the handle of the row ticked last. Ticking a different row clears SELECT
             // on the earlier one, so at most one request stays selected.
