@@ -89,7 +89,6 @@ namespace SolvoRio.SyriTia.GatePass
         #region "?" - SAVE RECORD
         public Boolean SaveRecord(Entity_FieldName MyInfo)
         {
-            Boolean result = false;
             // An item is found by booking ref, SCN, ROC number and container number together; if
             // any differs, a new row is made.
             CoprarItem record = Export_ApplClass.FindUnique<CoprarItem>(Fields => Fields.refno == MyInfo.B_RefNo && Fields.scn == MyInfo.SCN_No && Fields.roc_no == MyInfo.ROCNo && Fields.containerno == MyInfo.CT_No);
@@ -141,8 +140,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Export_ApplClass.Update<CoprarItem>(record);
 
             // Always returns true; failures surface as exceptions, not as false.
-            result = true;
-            return result;
+            return true;
         }
         #endregion
 

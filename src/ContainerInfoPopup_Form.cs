@@ -97,8 +97,6 @@ namespace SolvoRio.SyriTia.GatePass
         /// </summary>
         private void LoadTableGatePass()
         {
-            DateTime today = DateTime.Today;
-
             // The filter keeps only rows checked in on the current server date, not yet checked in
             // (checkedin = 0) and of gate type 'IN'. Style 101 gives mm/dd/yyyy text, so the time
             // of day is dropped before comparing. The trader profile joins are LEFT OUTER, so a

@@ -133,8 +133,6 @@ namespace SolvoRio.SyriTia.GatePass
 
         public bool SaveRecord(Entity_FieldName MyInfo)
         {
-            bool RetrunValue = false;
-
             ExportItem MyFields;
 
             MyFields = Export_BaseClass.Export_ApplClass.FindUnique<ExportItem>(Fields => Fields.refno == MyInfo.B_RefNo
@@ -205,7 +203,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Export_BaseClass.Export_ApplClass.Update(MyFields);
 
             // Always returns true; the result does not reflect whether the insert succeeded.
-            return RetrunValue = true;
+            return true;
         }
 
         public string GetOutwardNo(DBMethods DBConnection)

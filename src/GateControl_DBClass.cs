@@ -480,7 +480,6 @@ namespace SolvoRio.SyriTia.GatePass
 
 
                     updateCmd = new SqlCommand();
-                    string gppno = _gatePassNo;
 
 
                     // The unit number picks the target column: "1" writes gatepassno and "2"
@@ -504,7 +503,7 @@ namespace SolvoRio.SyriTia.GatePass
                     // column. It must be set before this call, or the last value stored there is
                     // written. The value is not read from the DataRow, so it is added with a fixed
                     // value after the mapped parameters.
-                    updateCmd.Parameters.Add(new SqlParameter("@gatepassno", gppno ?? ""));
+                    updateCmd.Parameters.Add(new SqlParameter("@gatepassno", _gatePassNo ?? ""));
                     DBAdapter1.UpdateCommand = updateCmd;
 
                     break;
@@ -733,9 +732,6 @@ namespace SolvoRio.SyriTia.GatePass
 
             private bool InsertRecords(Entity_FieldName MyInfo, DBMethods DBConnection)
             {
-                bool flag = false;
-                DataSet dsa = new DataSet();
-
                 // Size, height, width and the date are placed inside quotes as text, so the server
                 // converts them. The date is written in the sortable ISO form, whatever the culture.
                 string sqlstr = "Insert  Container (containerno, operator, size, height, width, type, datereg)  VALUES ('" +
@@ -751,16 +747,15 @@ namespace SolvoRio.SyriTia.GatePass
                 {
                     MessageBox.Show("Fail to Insert Container table!", "InsertContainer",
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-                    return flag;
+                    return false;
                 }
 
-                return flag = true;
+                return true;
 
             }
 
             public bool SaveRecord(Entity_FieldName MyInfo, DBMethods DBConnection)
             {
-                bool flag = false;
                 DataSet ds = new DataSet();
                 string sqlstr;
 
@@ -771,7 +766,7 @@ namespace SolvoRio.SyriTia.GatePass
                 {
                     MessageBox.Show("Load Container table!", "SaveRecord",
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-                    return flag;
+                    return false;
                 }
 
                 // Height and width are taken from the booking item that matches the container and
@@ -784,11 +779,11 @@ namespace SolvoRio.SyriTia.GatePass
                 {
                     if (!InsertRecords(MyInfo, DBConnection))
                     {
-                        return flag;
+                        return false;
                     }
                 }
 
-                return flag = true;
+                return true;
             }
 
 

@@ -353,7 +353,6 @@ namespace SolvoRio.SyriTia.GatePass
         {
             bool returnCode = false;
 
-            DateTime today = DateTime.Today;
             // Matches only gate passes whose check-in date is today, by comparing both sides as
             // mm/dd/yyyy text (style 101), so the time of day is ignored. Quotes in the container
             // number are doubled so the value stays inside its SQL string literal, and a null

@@ -610,8 +610,6 @@ namespace SolvoRio.SyriTia.GatePass
         /// </summary>
         private void btnSave_Click(object sender, System.EventArgs e)
         {
-            System.Data.DataSet dataSet = TableDBDataset;
-
             if (!CheckMandatoryDetailList())
             {
                 return;
@@ -873,8 +871,6 @@ namespace SolvoRio.SyriTia.GatePass
 
         private Boolean UpdateOtherTables()
         {
-            bool retVal = false;
-
             //Get Outward No
             GateOut_BaseClass GateOutClass = new GateOut_BaseClass();
             // The outward number is fetched before the inserts so that the Outward, GatePass and
@@ -906,7 +902,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to Insert contActivities table!", "InsertcontActivities", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
             else
             {
@@ -931,18 +927,18 @@ namespace SolvoRio.SyriTia.GatePass
                 {
                     MessageBox.Show("Fail to Insert outward table!", "InsertOutward", MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
-                    return retVal;
+                    return false;
                 }
 
             // A failure here returns false with no message, unlike the other steps.
             if (!GateOut_BaseClass.ContCurrentCY.InsertContCurrentCYHis(Fields_GatePassTable.contagent, sCycleNo, TableDBAccess))
-                return retVal;
+                return false;
 
             if (!GateOut_BaseClass.LocationCY.UpdateRec(Fields_GatePassTable.containerno, TableDBAccess))
             {
                 MessageBox.Show("Fail to update locationCY table!", "UpdateLocationCY",
                                MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
             
             //Update Storage
@@ -951,7 +947,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to update Storage table!", "UpdateStorage",
                                MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
 
             //Update Cycle
@@ -960,7 +956,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to update Cycle table!", "UpdateCycle",
                                MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
             
             //Update Gatepass
@@ -969,7 +965,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to update gatepass table!", "UpdateGatepass", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
 
             if (!GateOut_BaseClass.GatePassUpdate.UpdateContStatus(Fields_GatePassTable.containerno, Fields_GatePassTable.status,
@@ -977,7 +973,7 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to update gatepass table!", "UpdateGatepass", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
             
             if (!GateOut_BaseClass.ImportItem.UpdateRec(Fields_GatePassTable.containerno,Fields_GatePassTable.scn,
@@ -985,12 +981,12 @@ namespace SolvoRio.SyriTia.GatePass
             {
                 MessageBox.Show("Fail to update IMPORTITEM table!", "UpdateImportItem", MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                return retVal;
+                return false;
             }
             
             // True only when every insert and update has succeeded. A failure part way leaves
             // earlier tables already changed.
-            return retVal = true;
+            return true;
             }
         }
 	}

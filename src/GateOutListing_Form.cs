@@ -853,7 +853,6 @@ namespace SolvoRio.SyriTia.GatePass
         private bool UpdateOtherTables()
         {
             // insert in gate out wizard
-            bool mInserted = false;
 
             SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass GateOutDBClass = new SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass();
 
@@ -883,7 +882,7 @@ namespace SolvoRio.SyriTia.GatePass
             if (!aRec.SaveRec(aEntityFields, TableDBAccess))
             {
                 MessageBox.Show("Fail to Insert contActivities table!", "InsertcontActivities", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             // insert into outward table
@@ -905,17 +904,17 @@ namespace SolvoRio.SyriTia.GatePass
             if (!anOut.SaveRec(xOutFields, TableDBAccess))
             {
                 MessageBox.Show("Fail to Insert outward table!", "InsertOutward", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             // When this step fails, no message is shown here.
-            if (!SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass.ContCurrentCY.InsertContCurrentCYHis(Fields_GatePassTable.contagent, mCycleNo, TableDBAccess)) return mInserted;
+            if (!SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass.ContCurrentCY.InsertContCurrentCYHis(Fields_GatePassTable.contagent, mCycleNo, TableDBAccess)) return false;
             // update locationcy table with new containerno
 
             if (!SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass.LocationCY.UpdateRec(Fields_GatePassTable.containerno, TableDBAccess))
             {
                 MessageBox.Show("Fail to update locationCY table!", "UpdateLocationCY", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             // update storage table with new containerno
@@ -923,7 +922,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Fields_GatePassTable.checkinOn.ToString("dd/MMM/yyyy HH:mm"), TableDBAccess))
             {
                 MessageBox.Show("Fail to update Storage table!", "UpdateStorage", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             //Update cycle table with new containerno
@@ -931,7 +930,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Fields_GatePassTable.mode, Fields_GatePassTable.checkinOn.ToString("dd/MMM/yyyy HH:mm"), TableDBAccess))
             {
                 MessageBox.Show("Fail to update Cycle table!", "UpdateCycle", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             // update gatepass table with new containerno and cycleno
@@ -939,14 +938,14 @@ namespace SolvoRio.SyriTia.GatePass
                 mCycleNo, mOutwardNo, Fields_GatePassTable.gatepassno, TableDBAccess))
             {
                 MessageBox.Show("Fail to update gatepass table!", "UpdateGatepass", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
             if (!SolvoRio.SyriTia.GatePass_BaseClass.GateOut_BaseClass.GatePassUpdate.UpdateContStatus(Fields_GatePassTable.containerno,
                 Fields_GatePassTable.status, TableDBAccess))
             {
                 MessageBox.Show("Fail to update gatepass table!", "UpdateGatepass", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
 
 
@@ -955,9 +954,9 @@ namespace SolvoRio.SyriTia.GatePass
                 Fields_GatePassTable.scn, mCycleNo, mOutwardNo, TableDBAccess))
             {
                 MessageBox.Show("Fail to update IMPORTITEM table!", "UpdateImportItem", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return mInserted;
+                return false;
             }
-            return mInserted = true;
+            return true;
         }
 
         #endregion
