@@ -389,8 +389,8 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void CheckKeys(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Character 13 is Enter, which runs the same search as the Find button.
-            if (e.KeyChar == (char)13)
+            // Enter runs the same search as the Find button.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 btnFind_Click(sender, e);
             }

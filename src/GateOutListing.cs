@@ -818,8 +818,8 @@ namespace SolvoRio.SyriTia.GatePass
 
         private void CheckKeys(object sender, KeyPressEventArgs e)
         {
-            // Enter (char 13) in the container search box runs the same search as the Find button.
-            if (e.KeyChar == (char)13)
+            // Enter in the container search box runs the same search as the Find button.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 //Code to handle Pressing of Enter here
                 btnFind_Click(sender,e);

@@ -785,9 +785,8 @@ namespace SolvoRio.SyriTia.GatePass
         // for Key press Enter button
         private void CheckKeys(object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter, so pressing Enter in the search box runs the same search as
-            // the Find button.
-            if (e.KeyChar == (char)13)
+            // Pressing Enter in the search box runs the same search as the Find button.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 btnFind_Click(sender, e);
             }
