@@ -6,7 +6,7 @@ namespace SolvoRio.SyriTia.GatePass
         {
         }
 
-        #region "?" - DATABASE TABLE NAME
+        #region DATABASE TABLE NAME
         /// <summary>
         /// Static and mutable, and the name matches the Transpt_Req struct, so renaming one does
         /// not rename the other.

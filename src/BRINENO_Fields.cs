@@ -8,7 +8,7 @@ namespace SolvoRio.SyriTia.GatePass
         {
         }
 
-        #region "?" - TRANSPILNG REQUEST DATABASE CLASS
+        #region TRANSPORT REQUEST DATABASE CLASS
         /// <summary>
         /// Value type with one field per transport request column; copying it copies every field.
         /// </summary>

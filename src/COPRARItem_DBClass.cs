@@ -9,7 +9,7 @@ namespace SolvoRio.SyriTia.GatePass
 {
     public class COPRARItem_DBClass
     {
-        #region "?" - FIELDS NAME
+        #region FIELDS NAME
         public struct Entity_FieldName
         {
             public String SCN_No;
@@ -46,7 +46,7 @@ namespace SolvoRio.SyriTia.GatePass
         #endregion
 
 
-        #region "?" - INITIALIZE FIELDS VALUE
+        #region INITIALIZE FIELDS VALUE
         /// <summary>
         /// Gives every string an empty value instead of null, so SaveRecord writes empty text
         /// rather than nulls; id, imo and unno stay at their defaults.
@@ -86,7 +86,7 @@ namespace SolvoRio.SyriTia.GatePass
         }
         #endregion
 
-        #region "?" - SAVE RECORD
+        #region SAVE RECORD
         public Boolean SaveRecord(Entity_FieldName MyInfo)
         {
             // An item is found by booking ref, SCN, ROC number and container number together; if
@@ -144,7 +144,7 @@ namespace SolvoRio.SyriTia.GatePass
         }
         #endregion
 
-        #region "?" - MAX NUM
+        #region MAX NUM
         /// <summary>
         /// Next item number for a booking: the highest id among items with the same SCN, ref and
         /// ROC, plus one; 1 if none exist. Example: ids 1, 2, 5 give 6.
@@ -178,7 +178,7 @@ namespace SolvoRio.SyriTia.GatePass
         }
         #endregion
 
-        #region "?" - VARIABLE REFERENCES
+        #region VARIABLE REFERENCES
         private String DBTableName;
 
         SqlDataAdapter MSSQLDBAdapter = new SqlDataAdapter();

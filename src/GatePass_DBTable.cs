@@ -6,7 +6,7 @@ namespace SolvoRio.SyriTia.GatePass
         {
         }
 
-        #region "?" - GATEPASS FORM
+        #region GATEPASS FORM
         /// <summary>
         /// Mutable static field rather than a const, so any code can reassign the table name for
         /// the whole process.

@@ -13,7 +13,7 @@ namespace SolvoRio.SyriTia.GatePass
 
         }
 
-        #region "?" - GATEPASS FORM
+        #region GATEPASS FORM
         /// <summary>
         /// Value type: assigning or passing it copies every field, so changes made to a copy do not
         /// reach the caller's record.
