@@ -676,36 +676,36 @@ namespace SolvoRio.SyriTia.GatePass
         /// </summary>
         public string GetGateInMode(BRINENO_Fields.Transpt_Req myInfo, DBMethods DBConnection)
         {
-            string mRunno = "";
+            string mMode = "";
 
             if (myInfo.isCustoms)
             {
-                mRunno = "CT";
+                mMode = "CT";
             }
             else if (myInfo.isdg)
             {
-                mRunno = "DG";
+                mMode = "DG";
             }
             else if (myInfo.isRefer)
             {
-                mRunno = "RF";
+                mMode = "RF";
             }
             else if (myInfo.isRestow)
             {
-                mRunno = "RS";
+                mMode = "RS";
             }
             else if (myInfo.isTranshipment)
             {
-                mRunno = "TS";
+                mMode = "TS";
             }
             else
             {
-                mRunno = "EL";
+                mMode = "EL";
             }
 
 
 
-            return mRunno;
+            return mMode;
         }
 
         public class Container
