@@ -25,7 +25,7 @@ namespace SolvoRio.SyriTia.GatePass
             // Running container count for this booking. It starts at 0 for a new header or at the
             // stored ttlctn for an existing one, and is raised by one on every save. For example,
             // a stored ttlctn of 4 becomes 5.
-            Int32 ix = 0; //ttlctn
+            Int32 ttlctn = 0;
 
             Export_BaseClass.IFTMBChdr info = Export_ApplClass.FindUnique<Export_BaseClass.IFTMBChdr>(Fields => Fields.scn == txtDSCN.Text.ToString().Trim() && Fields.refno == txtDBookRefNo.Text.ToString().Trim());
 
@@ -46,10 +46,10 @@ namespace SolvoRio.SyriTia.GatePass
                 }
                 else
                 {
-                    ix = Convert.ToInt32(exist.ttlctn);
+                    ttlctn = Convert.ToInt32(exist.ttlctn);
                 }
 
-                ix++;
+                ttlctn++;
                 exist.scn = txtDSCN.Text.ToString().Trim();
                 exist.refno = txtDBookRefNo.Text.ToString().Trim();
                 // Vessel, voyage and dates come from the SCN master when it exists. Otherwise they
@@ -87,7 +87,7 @@ namespace SolvoRio.SyriTia.GatePass
                 exist.sender = info.sender;
                 
                 exist.trx_type = "EXP";
-                exist.ttlctn = ix;
+                exist.ttlctn = ttlctn;
 
                 RefTable_ApplClass.RefTable_LayerDataContext RefTableDB = new RefTable_ApplClass.RefTable_LayerDataContext(RefTable_ApplClass.RefTable_TableInfo.KPCREFTABLE_DB);
 
@@ -164,7 +164,7 @@ namespace SolvoRio.SyriTia.GatePass
                 Web_exist.agent = info.sender;
                 Web_exist.trx_type = "EXP";
                 // The web header carries the same running count as the internal header.
-                Web_exist.ttlctn = ix;
+                Web_exist.ttlctn = ttlctn;
                 Web_exist.status = "S";
                 Web_exist.remark = "";
                 Web_exist.roc_no = MyCoprarInfo.ROCNo;
